@@ -2084,8 +2084,9 @@ namespace BSCB02_Device
         /// <param name="cmdLow"></param>
         /// <param name="para"></param>
         /// <returns></returns>
-        public bool CurrentDetail(bool isRead, byte cmdLow, int para, ref string strLan)
+        public bool CurrentDetail(bool isRead, byte cmdLow, int para, out string strLan)
         {
+            strLan = "";
             byte[] SendData = new byte[16];
             byte head = 0x5A;//头
             byte tail;
