@@ -1,4 +1,5 @@
-// Namespaces that callers import but that hold no type.
-namespace BSCB02_Comm.Communication { }
-namespace BSCB02_Comm.Port { }
-namespace BSCB02_Comm.Controls { }
+// Namespaces that callers import but that hold no type. A namespace reaches the assembly only with
+// a type in it, hence one empty internal class each.
+namespace BSCB02_Comm.Communication { internal static class NamespaceMarker { } }
+namespace BSCB02_Comm.Port { internal static class NamespaceMarker { } }
+namespace BSCB02_Comm.Controls { internal static class NamespaceMarker { } }
