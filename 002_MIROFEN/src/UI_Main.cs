@@ -13,6 +13,7 @@ using MIROFEN.TabControl;
 using BSCB02_Device;
 using BSCB02_Comm.Const;
 using DevComponents.DotNetBar;
+using GPCB03_UI.Keyboard;
 namespace MIROFEN
 {
     public partial class UI_Main : Office2007Form

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BSCB02_Comm;
 using BSCB02_Device;
 using BSCB02_Comm.Const;
+using Function = BSCB02_Comm.Function;
 
 namespace MIROFEN
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using GPCB03_Device;
+using RENTEDEX02_Device;
 
 namespace GPCB03_UI.Keyboard
 {
