@@ -61,7 +61,7 @@ namespace DevComponents.DotNetBar
         public TabControl()
         {
             Tabs = new ItemCollection<TabItem>(t => { t.Owner = this; UpdateTabs(); });
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public event TabStrip.SelectedTabChangedEventHandler SelectedTabChanged;

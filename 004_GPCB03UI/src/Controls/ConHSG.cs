@@ -158,12 +158,12 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            // Reads are requested by passing true with a two-byte payload of zeros. The value read
-            // comes back through the ref string, not the byte array. It is shown only when the
+            // Reads are requested by passing true with a payload of 0 (HSG takes an int). The value read
+            // comes back through the ref string, not the payload. It is shown only when the
             // call returns true and the string is non-empty, so on a failed or empty read the box
             // and slider keep their old value. The same pattern is used by every read button
             // below.
-            bool bRet = hsg.RH(true, byData, ref strErrorReport);
+            bool bRet = hsg.RH(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 // Writing the text here also moves the slider. Bind ties the box's Text to the
@@ -197,7 +197,7 @@ namespace GPCB03_UI.Controls
                 setRList = Calc.HexStringToByte(setRData);
             // The return value and report are ignored, so a failed write leaves no trace in this
             // control.
-            hsg.RH(false, setRList, ref strReport);
+            hsg.RH(false, setRData, ref strReport);
         }
         private void bt_RS_Click(object sender, EventArgs e)
         {
@@ -206,7 +206,7 @@ namespace GPCB03_UI.Controls
 
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.RS(true, byData, ref strErrorReport);
+            bool bRet = hsg.RS(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_rs);
@@ -225,7 +225,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.RS(false, setRList, ref strReport);
+            hsg.RS(false, setRData, ref strReport);
         }
         private void bt_RG_Click(object sender, EventArgs e)
         {
@@ -233,7 +233,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];           
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.RG(true, byData, ref strErrorReport);
+            bool bRet = hsg.RG(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_rg);
@@ -252,7 +252,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.RG(false, setRList, ref strReport);
+            hsg.RG(false, setRData, ref strReport);
         }
 
         private void bt_GH_Click(object sender, EventArgs e)
@@ -261,7 +261,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.GH(true, byData, ref strErrorReport);
+            bool bRet = hsg.GH(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_gh);
@@ -280,7 +280,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.GH(false, setRList, ref strReport);
+            hsg.GH(false, setRData, ref strReport);
         }
         private void bt_GS_Click(object sender, EventArgs e)
         {
@@ -288,7 +288,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.GS(true, byData, ref strErrorReport);
+            bool bRet = hsg.GS(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_gs);
@@ -307,7 +307,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.GS(false, setRList, ref strReport);
+            hsg.GS(false, setRData, ref strReport);
         }
         private void bt_GG_Click(object sender, EventArgs e)
         {
@@ -315,7 +315,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.GG(true, byData, ref strErrorReport);
+            bool bRet = hsg.GG(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_gg);
@@ -334,7 +334,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.GG(false, setRList, ref strReport);
+            hsg.GG(false, setRData, ref strReport);
         }
 
         private void bt_Blue_H_Click(object sender, EventArgs e)
@@ -343,7 +343,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.BlueH(true, byData, ref strErrorReport);
+            bool bRet = hsg.BlueH(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_blue_h);
@@ -362,7 +362,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.BlueH(false, setRList, ref strReport);
+            hsg.BlueH(false, setRData, ref strReport);
         }
 
         private void bt_Blue_S_Click(object sender, EventArgs e)
@@ -371,7 +371,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.BlueS(true, byData, ref strErrorReport);
+            bool bRet = hsg.BlueS(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_blue_s);
@@ -390,7 +390,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.BlueS(false, setRList, ref strReport);
+            hsg.BlueS(false, setRData, ref strReport);
         }
         private void bt_Blue_G_Click(object sender, EventArgs e)
         {
@@ -398,7 +398,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.BlueG(true, byData, ref strErrorReport);
+            bool bRet = hsg.BlueG(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_blue_g);
@@ -417,7 +417,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.BlueG(false, setRList, ref strReport);
+            hsg.BlueG(false, setRData, ref strReport);
         }
 
         private void bt_CH_Click(object sender, EventArgs e)
@@ -426,7 +426,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.CH(true, byData, ref strErrorReport);
+            bool bRet = hsg.CH(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_ch);
@@ -445,7 +445,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.CH(false, setRList, ref strReport);
+            hsg.CH(false, setRData, ref strReport);
         }
         private void bt_CS_Click(object sender, EventArgs e)
         {
@@ -453,7 +453,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.CS(true, byData, ref strErrorReport);
+            bool bRet = hsg.CS(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_cs);
@@ -472,7 +472,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.CS(false, setRList, ref strReport);
+            hsg.CS(false, setRData, ref strReport);
         }
 
         private void bt_CG_Click(object sender, EventArgs e)
@@ -481,7 +481,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.CG(true, byData, ref strErrorReport);
+            bool bRet = hsg.CG(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_cg);
@@ -500,7 +500,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.CG(false, setRList, ref strReport);
+            hsg.CG(false, setRData, ref strReport);
         }
         private void bt_MH_Click(object sender, EventArgs e)
         {
@@ -508,7 +508,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.MH(true, byData, ref strErrorReport);
+            bool bRet = hsg.MH(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_mh);
@@ -527,7 +527,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.MH(false, setRList, ref strReport);
+            hsg.MH(false, setRData, ref strReport);
         }
         private void bt_MS_Click(object sender, EventArgs e)
         {
@@ -535,7 +535,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.MS(true, byData, ref strErrorReport);
+            bool bRet = hsg.MS(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_ms);
@@ -554,7 +554,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.MS(false, setRList, ref strReport);
+            hsg.MS(false, setRData, ref strReport);
         }
         private void bt_MG_Click(object sender, EventArgs e)
         {
@@ -562,7 +562,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.MG(true, byData, ref strErrorReport);
+            bool bRet = hsg.MG(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_mg);
@@ -581,7 +581,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.MG(false, setRList, ref strReport);
+            hsg.MG(false, setRData, ref strReport);
         }
         private void bt_YH_Click(object sender, EventArgs e)
         {
@@ -589,7 +589,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.YH(true, byData, ref strErrorReport);
+            bool bRet = hsg.YH(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_yh);
@@ -608,7 +608,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.YH(false, setRList, ref strReport);
+            hsg.YH(false, setRData, ref strReport);
         }
         private void bt_YS_Click(object sender, EventArgs e)
         {
@@ -616,7 +616,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.YS(true, byData, ref strErrorReport);
+            bool bRet = hsg.YS(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_ys);
@@ -635,7 +635,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.YS(false, setRList, ref strReport);
+            hsg.YS(false, setRData, ref strReport);
         }
         private void bt_YG_Click(object sender, EventArgs e)
         {
@@ -643,7 +643,7 @@ namespace GPCB03_UI.Controls
             byte[] byData = new byte[2];
             byData[0] = 0x00;
             byData[1] = 0x00;
-            bool bRet = hsg.YG(true, byData, ref strErrorReport);
+            bool bRet = hsg.YG(true, 0, ref strErrorReport);
             if (bRet && (!string.IsNullOrEmpty(strErrorReport)))
             {
                 AddMsg(strErrorReport, this.txt_yg);
@@ -662,7 +662,7 @@ namespace GPCB03_UI.Controls
             }
             else
                 setRList = Calc.HexStringToByte(setRData);
-            hsg.YG(false, setRList, ref strReport);
+            hsg.YG(false, setRData, ref strReport);
         } 
         /// <summary>
         /// Gain and offset use one byte of data, unlike the hue, saturation and gain values that

@@ -43,7 +43,7 @@ namespace GPCB03_UI.Controls
         {
             // Instance may be null, for example before that window has been created, so the click
             // does nothing rather than throw.
-            if (UI_Setting.Instance == null)
+            if (UI_Test_Setting.Instance == null)
                 return;
 
             UI_Setting UI_Setting = UI_Setting.Instance;
@@ -57,7 +57,7 @@ namespace GPCB03_UI.Controls
 
         private void bu_ADC_Click(object sender, ClickEventArgs e)
         {
-            if (UI_ADC.Instance == null)
+            if (GPCB03_UI.UI_ADC.Instance == null)
                 return;
 
             UI_ADC UI_ADC = UI_ADC.Instance;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using GPCB03_UI.Config;
-using GPCB03_UI.Function;
 using GPCB03_UI;
 using GPCB03_Comm.Const;
 using GPCB03_Device;

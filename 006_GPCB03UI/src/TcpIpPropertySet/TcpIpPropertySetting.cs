@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using GPCB03_Comm;
 using GPCB03_Comm.Const;
-using GPCB03_UI.integration;
+using UI_setting = GPCB03_Device.ProtocolToDDP.DDP_BasicOptions;
 using GPCB03_UI.GramFactory_CGI_BackBtn;
 using System.Threading;
 using GPCB03_Comm.Log;

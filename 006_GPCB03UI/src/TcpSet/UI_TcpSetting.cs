@@ -1188,13 +1188,13 @@ namespace GPCB03_UI.TcpSet
 			{
 				// Reads the mask, then the gateway, for each unit, 500 ms apart. The first failure
 				// warns and stops, and earlier rows keep their updates.
-				if (!DDP_Bos.ReadTcpIpSubnetMask(isLocalSearchDevice: true, out iPValue))
+				if (!DDP_Bos.ReadTcpIpSubnetMask(true, ref iPValue))
 				{
 					MessageBox.Show("读取子网掩码数据错误！", "警告", MessageBoxButtons.OK);
 					return;
 				}
 				Thread.Sleep(500);
-				if (!DDP_Bos.ReadTcpIpDefaultGateway(isLocalSearchDevice: true, out iPValue))
+				if (!DDP_Bos.ReadTcpIpDefaultGateway(true, ref iPValue))
 				{
 					MessageBox.Show("读取默认网关数据错误！", "警告", MessageBoxButtons.OK);
 					return;

@@ -1153,7 +1153,7 @@ namespace GPCB03_UI.Wall
         //选择改变后，读取信号源通道
         private void dataGridViewX1_SelectionChanged(object sender, EventArgs e)
         {
-           
+            if (dgv.SelectedCells.Count == 0) return; // Mono raises this with no cell selected in the middle of a click
             // Selection globals are updated before the early returns, so they stay current offline
             // and when modelFlag is not 0.
             GetMainAddr();
@@ -1190,8 +1190,8 @@ namespace GPCB03_UI.Wall
             else
             {
                 // Several selected cells give their bounding box: cells (1,2) and (2,3) give start
-                // 1,2 and end 2,3. Min and Max throw on an empty selection, so at least one cell
-                // must be selected.
+                // 1,2 and end 2,3. Min and Max throw on an empty selection, so the handler returns
+                // on one.
                 int m = 0;
                 textBoxX3.Text = "";
                 textBoxX4.Text = "";
