@@ -671,6 +671,8 @@ namespace MIROFEN
         private void bt_select_Click(object sender, EventArgs e)
         {
             dataGridViewX1.SelectAll();
+            // Mono's DataGridView.SelectAll raises no SelectionChanged: take up "all" here too.
+            dataGridViewX1_SelectionChanged(sender, e);
         }
     }
 }
