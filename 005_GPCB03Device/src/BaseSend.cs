@@ -93,12 +93,8 @@ namespace GPCB03_Device
         public bool[] bsTestSocket()
         {
 
-            // Example: X 1..2 and Y 1..3 give 2 * 3 = 6 entries. The result is indexed by device
-            // id - 1, so an id larger than the range size throws.
-            int tcpCount = (Global.Main_end_X - Global.Main_start_X + 1) *
-                (Global.Main_end_Y - Global.Main_start_Y + 1);
-
-            bool[] flags = new bool[tcpCount];
+            // The result is indexed by device id - 1: one entry per device.
+            bool[] flags = new bool[Global.sTcp.Count];
             // On a serial link no socket is tested and every entry stays false.
             if (Global.isTcp)
             {

@@ -92,6 +92,13 @@ namespace DevComponents.DotNetBar.Controls
     public class ProgressBarX : ProgressBar
     {
         public bool FocusCuesEnabled { get; set; }
+
+        /// <summary>Held within Minimum..Maximum (the search sets one step past its Maximum).</summary>
+        public new int Value
+        {
+            get { return base.Value; }
+            set { base.Value = System.Math.Max(Minimum, System.Math.Min(Maximum, value)); }
+        }
     }
 
     public class GroupPanel : Panel

@@ -12,5 +12,14 @@ namespace GPCB03_UI.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SearchAdapter {
+            get {
+                return ((string)(this["SearchAdapter"]));
+            }
+        }
     }
 }

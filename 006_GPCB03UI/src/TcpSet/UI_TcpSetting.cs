@@ -153,9 +153,6 @@ namespace GPCB03_UI.TcpSet
 			{
 				while (true)
 				{
-					GPCB03_Comm.Struct.St_TcpInfo st_TcpInfo = default(GPCB03_Comm.Struct.St_TcpInfo);
-					Global.tempSTcp[Global.DataGridViewRowIndex] = st_TcpInfo;
-					Global.DicDeviceIp.AddOrPeplace(Global.DataGridViewRowIndex + 1, st_TcpInfo);
 					if (GPCB03_UI.TcpIpPropertySet.TcpIpPropertySetting.isBtnOkPress)
 					{
 						GPCB03_UI.TcpIpPropertySet.TcpIpPropertySetting.isBtnOkPress = false;
@@ -878,7 +875,9 @@ namespace GPCB03_UI.TcpSet
 				{
 					if (!shouldStopThread)
 					{
-						EnumComputers();
+						// The sweep updates and repaints the form's controls, so it runs on the UI thread
+						// (Mono's drawing fails from another thread).
+						Invoke(new MethodInvoker(EnumComputers));
 						continue;
 					}
 					StatusLabelSearchDevice.Text = "ready";
@@ -1102,7 +1101,8 @@ namespace GPCB03_UI.TcpSet
 		}
 
 		/// <summary>
-		/// Takes the first IPv4 address of an adapter picked by its connection name; a later match
+		/// Takes the first IPv4 address of an adapter picked by its connection name (or the one the
+		/// SearchAdapter setting names, e.g. lo); a later match
 		/// overwrites an earlier one. The wireless branch reads WMI instead, skips adapters whose
 		/// service name contains any listed substring, and ends the search. With no match the
 		/// result is 0.0.0.0. Only slot 0 of the array is ever used.
@@ -1120,7 +1120,7 @@ namespace GPCB03_UI.TcpSet
 			for (int i = 0; i < num; i++)
 			{
 				NetworkInterface networkInterface = allNetworkInterfaces[i];
-				if (networkInterface.Name == "本地连接" || networkInterface.Name == "以太网")
+				if (networkInterface.Name == "本地连接" || networkInterface.Name == "以太网" || networkInterface.Name == Properties.Settings.Default.SearchAdapter)
 				{
 					foreach (UnicastIPAddressInformation addressInfo in networkInterface.GetIPProperties().UnicastAddresses)
 					{

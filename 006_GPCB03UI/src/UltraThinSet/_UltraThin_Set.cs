@@ -742,7 +742,7 @@ namespace GPCB03_UI.UltraThinSet
             // All four values must pass, or nothing is stored and nothing is sent. The same bounds
             // are repeated in every sending handler and in the gates of save_file. A change to one
             // range has to be made in all of them.
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -784,7 +784,7 @@ namespace GPCB03_UI.UltraThinSet
             dumOffsetInt[3] = Convert.ToInt16(dumOffsetStr[3]);
 
             // Same gate as the degree handler. A failure shows a message specific to e.
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -822,7 +822,7 @@ namespace GPCB03_UI.UltraThinSet
             dumOffsetInt[1] = Convert.ToInt16(dumOffsetStr[1]);
             dumOffsetInt[2] = Convert.ToInt16(dumOffsetStr[2]);
             dumOffsetInt[3] = Convert.ToInt16(dumOffsetStr[3]);
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -862,7 +862,7 @@ namespace GPCB03_UI.UltraThinSet
             dumOffsetInt[3] = Convert.ToInt16(dumOffsetStr[3]);
             // The ΔB upper bound is the live slider limit, so it moves whenever points 1 to 4
             // change.
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -911,7 +911,7 @@ namespace GPCB03_UI.UltraThinSet
             dumOffsetInt[1] = Convert.ToInt16(dumOffsetStr[1]);
             dumOffsetInt[2] = Convert.ToInt16(dumOffsetStr[2]);
             dumOffsetInt[3] = Convert.ToInt16(dumOffsetStr[3]);
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -957,7 +957,7 @@ namespace GPCB03_UI.UltraThinSet
             dumOffsetInt[1] = Convert.ToInt16(dumOffsetStr[1]);
             dumOffsetInt[2] = Convert.ToInt16(dumOffsetStr[2]);
             dumOffsetInt[3] = Convert.ToInt16(dumOffsetStr[3]);
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -1000,7 +1000,7 @@ namespace GPCB03_UI.UltraThinSet
             dumOffsetInt[1] = Convert.ToInt16(dumOffsetStr[1]);
             dumOffsetInt[2] = Convert.ToInt16(dumOffsetStr[2]);
             dumOffsetInt[3] = Convert.ToInt16(dumOffsetStr[3]);
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -1040,7 +1040,7 @@ namespace GPCB03_UI.UltraThinSet
             dumOffsetInt[1] = Convert.ToInt16(dumOffsetStr[1]);
             dumOffsetInt[2] = Convert.ToInt16(dumOffsetStr[2]);
             dumOffsetInt[3] = Convert.ToInt16(dumOffsetStr[3]);
-            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= 900 && dumOffsetInt[2] <= 1000 && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
+            if (dumOffsetInt[0] >= 0 && dumOffsetInt[0] <= 165 && dumOffsetInt[1] >= 10 && dumOffsetInt[1] <= 15 && dumOffsetInt[2] >= sli_aim.Minimum && dumOffsetInt[2] <= sli_aim.Maximum && dumOffsetInt[3] >= 0 && dumOffsetInt[3] <= sli_ΔB.Maximum)
             {
                 arrTextBox[13] = dumOffsetStr[0];
                 arrDataIntTextBox[13] = dumOffsetInt[0];
@@ -1095,7 +1095,7 @@ namespace GPCB03_UI.UltraThinSet
         {
             txt_degree.Text = "0";
             txt_eccentricity.Text = "11";
-            // The reset puts aim at 950, inside the 900 to 1000 check, while Init sets it to 1.
+            // aim is the Hoffset box: its slider sli_aim (-79 to 79) holds at most 79 of this 950.
             txt_aim.Text = "950";
             txt_ΔB.Text = "0";
         }
@@ -1199,7 +1199,7 @@ namespace GPCB03_UI.UltraThinSet
             {
                 _csParaTxtInfo.Write(row, "Eccentricity:" + arrTextBox[14], USER_SOURCE);
             }
-            if (arrDataIntTextBox[15] >= 900 && arrDataIntTextBox[15] <= 1000)
+            if (arrDataIntTextBox[15] >= sli_aim.Minimum && arrDataIntTextBox[15] <= sli_aim.Maximum)
             {
                 _csParaTxtInfo.Write(row, "Target:" + arrTextBox[15], USER_SOURCE);
             }

@@ -181,9 +181,9 @@ namespace GPCB03_UI.Wall
                 Column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 this.dgv.Columns.Add(Column);
             }
-            // Only rowCount-1 rows are added, yet the loop below writes rowCount rows, so this
-            // relies on the grid already holding one row.
-            for (int i = 0; i < rowCount - 1; i++)
+            // No new-row line: the wall is exactly rowCount named rows.
+            this.dgv.AllowUserToAddRows = false;
+            for (int i = 0; i < rowCount; i++)
             {
                 DataGridViewRow Row = new DataGridViewRow();
                 this.dgv.Rows.Add(Row);
@@ -1186,6 +1186,8 @@ namespace GPCB03_UI.Wall
                 Global.Main_start_Y = Global.Main_end_Y = dgv.CurrentCell.ColumnIndex + 1;
                 textBoxX9.Text = textBoxX3.Text = row.ToString();
                 textBoxX10.Text = textBoxX4.Text = col.ToString();
+                // The keypad and test-pattern frames (0x5A) address the unit by 0-based row/column.
+                Global.starAdd = row - 1; Global.endAdd = col - 1;
             }
             else
             {
@@ -1213,6 +1215,8 @@ namespace GPCB03_UI.Wall
                 textBoxX4.Text = Global.Main_start_Y.ToString();
                 textBoxX9.Text = Global.Main_end_X.ToString();
                 textBoxX10.Text = Global.Main_end_Y.ToString();
+                // 0x5A frames: 255/255 for the whole wall, none (-1) for a part of it.
+                Global.starAdd = Global.endAdd = dgv.SelectedCells.Count == Global.wallTotalCount ? 255 : -1;
 
             }
             return;
