@@ -182,7 +182,6 @@ namespace DevComponents.DotNetBar
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.Clear(BackColor);
             Rectangle[] r = Headers();
             for (int i = 0; i < r.Length; i++)
             {
