@@ -410,14 +410,14 @@ namespace BSCB02_Device
         {
             Byte cmd = 0x39;
             Byte[] cmdV = new Byte[2];
-            // A negative value is sent as high byte FF plus the low byte from
-            // Calc.NegativeToHexString, which must produce a hex string that Byte.Parse accepts; a
-            // non-negative value must be 0..255, or Convert.ToByte throws.
+            // A negative value is sent as high byte FF plus the low byte: the last two of the
+            // four hex digits of Calc.NegativeToHexString; a non-negative value must be 0..255,
+            // or Convert.ToByte throws.
             if (value < 0)
             {
                 cmdV[0] = 255;
                 string hV = Calc.NegativeToHexString(value);
-                cmdV[1] = Byte.Parse(hV, NumberStyles.HexNumber);
+                cmdV[1] = Byte.Parse(hV.Substring(2), NumberStyles.HexNumber);
             }
             else
             {
@@ -441,7 +441,7 @@ namespace BSCB02_Device
             {
                 cmdV[0] = 255;
                 string hV = Calc.NegativeToHexString(value);
-                cmdV[1] = Byte.Parse(hV, NumberStyles.HexNumber);
+                cmdV[1] = Byte.Parse(hV.Substring(2), NumberStyles.HexNumber);
             }
             else
             {
@@ -465,7 +465,7 @@ namespace BSCB02_Device
             {
                 cmdV[0] = 255;
                 string hV = Calc.NegativeToHexString(value);
-                cmdV[1] = Byte.Parse(hV, NumberStyles.HexNumber);
+                cmdV[1] = Byte.Parse(hV.Substring(2), NumberStyles.HexNumber);
             }
             else
             {
