@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GPCB03_Comm.Const;
@@ -16,6 +15,7 @@ using GPCB03_UI.TcpSet;
 using GPCB03_UI.Wall;
 using Gpcb03Controller;
 using Xunit;
+using static GPCB03.Tests.Ui;
 using Timer = System.Windows.Forms.Timer;
 
 namespace GPCB03.Tests
@@ -27,33 +27,12 @@ namespace GPCB03.Tests
     [Collection("GpDevice")]
     public class MainJobTests
     {
-        private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
         private readonly DeviceFixture fx;
 
         public MainJobTests(DeviceFixture fx)
         {
             this.fx = fx;
             fx.Ready();
-        }
-
-        private static FieldInfo Field(Type t, string name)
-        {
-            for (; t != null; t = t.BaseType)
-                if (t.GetField(name, Any) != null) return t.GetField(name, Any);
-            return null;
-        }
-
-        private static T Get<T>(object o, string name, Type t = null)
-        {
-            return (T)Field(t ?? o.GetType(), name).GetValue(o);
-        }
-
-        /// <summary>Runs a control's private handler, as its click would.</summary>
-        private static void Call(object o, string handler, EventArgs e = null)
-        {
-            Type t = o.GetType();
-            while (t.GetMethod(handler, Any) == null) t = t.BaseType;
-            t.GetMethod(handler, Any).Invoke(o, new object[] { null, e });
         }
 
         /// <summary>What unit row/col holds for this command (frame bytes [10..18]; [4] = byte 14); 0xEE where never told.</summary>
@@ -63,24 +42,6 @@ namespace GPCB03.Tests
             f[0] = head; f[4] = cmd; f[5] = sub;
             for (int i = 14; i < 19; i++) f[i] = 0xEE;
             return fx.Sim.Held(row, col, f);
-        }
-
-        /// <summary>Closes every modal box (not of type keep) as soon as it shows, while the test waits.</summary>
-        private static Timer CloseBoxes(Type keep = null)
-        {
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal && f.GetType() != keep) f.Close();
-            };
-            t.Start();
-            return t;
-        }
-
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            for (int i = 0; i < ms / 20 && !done(); i++) { Application.DoEvents(); Thread.Sleep(20); }
         }
 
         /// <summary>For frames sent with no reply read (TCP writes, serial test-off and demo): waits until the unit has it.</summary>
@@ -93,11 +54,9 @@ namespace GPCB03.Tests
         /// <summary>The shown main window with a 2×2 wall; (row, col) selected on its wall (1-based).</summary>
         private UI_Main Main(int row = 1, int col = 1)
         {
-            UI_Main main = Get<UI_Main>(null, "live", typeof(UI_Main));
-            if (main == null || main.IsDisposed) main = new UI_Main();
-            main.Show();
+            UI_Main main = Live();
             Get<ToolStripItem>(main, "cmb_Row").Text = Get<ToolStripItem>(main, "cmb_Col").Text = "2";
-            Call(main, "ToolStrip_Main_ItemClicked", new ToolStripItemClickedEventArgs(Get<ToolStripItem>(main, "bt_Wall")));
+            Call(main, "ToolStrip_Main_ItemClicked", null, new ToolStripItemClickedEventArgs(Get<ToolStripItem>(main, "bt_Wall")));
             fx.Ready();
             DataGridView dgv = Get<DataGridView>(Get<ConWall>(main, "conWall1"), "dgv");
             dgv.CurrentCell = dgv.Rows[row - 1].Cells[col - 1];
@@ -123,7 +82,7 @@ namespace GPCB03.Tests
         public void WallMenu_SwitchesTheSource_AndAddsASubWindow()
         {
             ConWall wall = Get<ConWall>(Main(2, 1), "conWall1");
-            Call(wall, "拼接显示ToolStripMenuItem_DropDownItemClicked", new ToolStripItemClickedEventArgs(new ToolStripMenuItem("VGA-拼")));
+            Call(wall, "拼接显示ToolStripMenuItem_DropDownItemClicked", null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("VGA-拼")));
             Assert.Equal(new byte[] { 2, 0 }, Held(2, 1, 0x11).Skip(4).Take(2));
             DataGridView dgv = Get<DataGridView>(wall, "dgv");
             Assert.EndsWith("-VGA-拼", dgv.Rows[1].Cells[0].Value.ToString());
@@ -131,7 +90,7 @@ namespace GPCB03.Tests
             Rectangle cell = dgv.GetCellDisplayRectangle(0, 1, false);
             Field(typeof(ConWall), "point").SetValue(wall, new Point(cell.X + 2, cell.Y + 2));
             int panels = dgv.Controls.OfType<Panel>().Count();
-            Call(wall, "contextMenuStrip1_ItemClicked", new ToolStripItemClickedEventArgs(new ToolStripMenuItem("添加子窗口")));
+            Call(wall, "contextMenuStrip1_ItemClicked", null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("添加子窗口")));
             Assert.Equal(panels + 1, dgv.Controls.OfType<Panel>().Count());
             Assert.False(Global.isMain);
         }
@@ -202,7 +161,7 @@ namespace GPCB03.Tests
                 DataGridView dgv = Get<DataGridView>(wall, "dgv");
                 Rectangle cell = dgv.GetCellDisplayRectangle(1, 1, false);
                 Point drop = dgv.PointToScreen(new Point(cell.X + 5, cell.Y + 5));
-                Call(wall, "dgv_DragDrop", new DragEventArgs(new DataObject(Global.sTcp), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
+                Call(wall, "dgv_DragDrop", null, new DragEventArgs(new DataObject(Global.sTcp), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
                 Assert.Equal("(2,2),127.0.0.5", dgv.Rows[1].Cells[1].Value);
                 Assert.Equal("2", UI_Main.tcpSetting.Grid_ShowMeter.Rows[3].Cells["UID_Y"].Value.ToString());
                 Soon(2, () => Held(2, 2, 0x72)[8]);
@@ -284,7 +243,7 @@ namespace GPCB03.Tests
                 Call(rn, "bt_OK_Click");
             };
             t.Start();
-            Call(main, "ToolStrip_Main_ItemClicked", new ToolStripItemClickedEventArgs(Get<ToolStripItem>(main, "bt_PresetReName")));
+            Call(main, "ToolStrip_Main_ItemClicked", null, new ToolStripItemClickedEventArgs(Get<ToolStripItem>(main, "bt_PresetReName")));
             t.Dispose();
             boxes.Dispose();
             Assert.Equal("影院", Get<List<string>>(main, "presetNames").Last());

@@ -1,11 +1,10 @@
-using System;
-using System.Reflection;
 using System.Windows.Forms;
 using GPCB03_Comm.Const;
 using GPCB03_UI;
 using GPCB03_UI.Controls;
 using GPCB03_UI.Wall;
 using Xunit;
+using static GPCB03.Tests.Ui;
 
 namespace GPCB03.Tests
 {
@@ -15,28 +14,6 @@ namespace GPCB03.Tests
     /// </summary>
     public class StartTests
     {
-        private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
-
-        private static T Get<T>(object o, string name, Type t = null)
-        {
-            return (T)(t ?? o.GetType()).GetField(name, Any).GetValue(o);
-        }
-
-        private static void Call(object o, string handler, EventArgs e = null)
-        {
-            o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, e ?? EventArgs.Empty });
-        }
-
-        /// <summary>The shown main window (ConWall calls new UI_Main() and reaches this one).</summary>
-        private static UI_Main Live()
-        {
-            UI_Main main = Get<UI_Main>(null, "live", typeof(UI_Main));
-            if (main == null || main.IsDisposed)
-                main = new UI_Main();
-            main.Show();
-            return main;
-        }
-
         [Fact]
         public void Login_RefusesAWrongPassword_AndOpensTheMainWindowWithTheTabsOfTheLevel()
         {
@@ -48,9 +25,7 @@ namespace GPCB03.Tests
             Control pw = Get<Control>(login, "txt_Pw");
             pw.Text = "wrong";
             // Closes the "用户身份验证失败" box as soon as it shows.
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += delegate { for (int i = Application.OpenForms.Count - 1; i >= 0; i--) if (Application.OpenForms[i].Modal) Application.OpenForms[i].Close(); };
-            t.Start();
+            Timer t = CloseBoxes();
             Call(login, "but_Login_Click");
             t.Dispose();
             Assert.Equal("", pw.Text);
@@ -71,7 +46,7 @@ namespace GPCB03.Tests
             UI_Main main = Live();
             Get<ToolStripItem>(main, "cmb_Row").Text = "2";
             Get<ToolStripItem>(main, "cmb_Col").Text = "3";
-            Call(main, "ToolStrip_Main_ItemClicked", new ToolStripItemClickedEventArgs(Get<ToolStripItem>(main, "bt_Wall")));
+            Call(main, "ToolStrip_Main_ItemClicked", null, new ToolStripItemClickedEventArgs(Get<ToolStripItem>(main, "bt_Wall")));
             Assert.Equal(6, Global.wallTotalCount);
             DataGridView dgv = Get<DataGridView>(Get<ConWall>(main, "conWall1"), "dgv");
 

@@ -97,7 +97,8 @@ namespace GPCB03.Tests
         {
             string value = "";
             bool ok = false;
-            Thread pc = new Thread(() => ok = new BasicOptions().Bright(true, new byte[2], ref value));
+            // A background thread: the PC's read blocks without a timeout, so a failed test must not keep the host alive.
+            Thread pc = new Thread(() => ok = new BasicOptions().Bright(true, new byte[2], ref value)) { IsBackground = true };
             pc.Start();
             Socket unit2 = Accept(1);
             byte[] f = ReadFrame(unit2);

@@ -1,11 +1,11 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using BSCB02_Comm;
 using BSCB02_Comm.Const;
 using BSCB02_Comm.Function;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
+using static MIROFEN.Tests.Ui;
 
 namespace MIROFEN.Tests
 {
@@ -15,16 +15,6 @@ namespace MIROFEN.Tests
     /// </summary>
     public class StartTests
     {
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         static void Login(string user, string pw)
         {
             using (UI_Login login = new UI_Login())
