@@ -33,8 +33,7 @@ namespace GPCB03_Device
 
         /// <summary>
         /// Returns true only when the reply passes CheckData. The data is then taken from bytes 16
-        /// and 17 of the realigned 20-byte frame, as a decimal number (the windows bind the text to
-        /// their sliders' integer Value).
+        /// and 17 of the realigned 20-byte frame.
         /// </summary>
         private bool AnalysisAdjust(byte[] receiveData,ref string strLan)
         {
@@ -44,7 +43,7 @@ namespace GPCB03_Device
             if (CheckData(receiveData) && receiveData.Length > 15)
             {
                 //采集到的接收数据
-                strLan = (receiveData[16] << 8 | receiveData[17]).ToString();
+                strLan = GPCB03_Comm.Function.Calc.ByteToHexString(receiveData[16], receiveData[17]);
                 flag = true;
             }
             return flag;

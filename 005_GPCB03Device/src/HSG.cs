@@ -63,7 +63,7 @@ namespace GPCB03_Device
         /// <summary>
         /// Decodes the value in reply bytes 16 and 17. A high byte of 0 gives the low byte as a
         /// decimal number, a high byte starting with hex digit F is treated as a negative number,
-        /// and any other value is returned as hex text.
+        /// and any other value is returned as the decimal value of both bytes.
         /// </summary>
         private bool AnalysisAdjust(byte[] receiveData,  ref string strLan)
         {

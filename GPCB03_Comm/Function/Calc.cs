@@ -9,15 +9,16 @@ namespace GPCB03_Comm.Function
     /// </summary>
     public static class Calc
     {
-        /// <summary>两字节拼成十六进制文本，如(0x01,0x2C)得"012C"</summary>
+        /// <summary>两个字节（高位在前）的无符号值，十进制文本，如(0x01,0x2C)得"300"</summary>
         public static string ByteToHexString(byte b1, byte b2)
         {
-            return b1.ToString("X2") + b2.ToString("X2");
+            return ((b1 << 8) | b2).ToString();
         }
 
+        /// <summary>四个字节（高位在前）的无符号值，十进制文本</summary>
         public static string ByteToHexString(byte b1, byte b2, byte b3, byte b4)
         {
-            return ByteToHexString(b1, b2) + ByteToHexString(b3, b4);
+            return (((uint)b1 << 24) | ((uint)b2 << 16) | ((uint)b3 << 8) | b4).ToString();
         }
 
         /// <summary>字节数组转为以空格分隔的十六进制文本，如"AB 01 "</summary>

@@ -1,6 +1,6 @@
 // Stand-in for the third-party DevComponents.DotNetBar library: TabControl with TabItems and
 // TabControlPanels. The tab headers are drawn from Tabs (visible items whose panel is still on the
-// control); only the selected tab's AttachedControl is shown.
+// control), turned upright on a Right strip; only the selected tab's AttachedControl is shown.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -114,7 +114,7 @@ namespace DevComponents.DotNetBar
                 Size s = TextRenderer.MeasureText(Tabs[i].Text ?? "", Font);
                 if (alignment == eTabStripAlignment.Right)
                 {
-                    r[i] = new Rectangle(Width - strip, pos, strip, s.Height + 10);
+                    r[i] = new Rectangle(Width - strip, pos, strip, s.Width + 16);
                     pos += r[i].Height;
                 }
                 else
@@ -133,7 +133,7 @@ namespace DevComponents.DotNetBar
                 if (Shown(t))
                 {
                     Size s = TextRenderer.MeasureText(t.Text ?? "", Font);
-                    strip = Math.Max(strip, alignment == eTabStripAlignment.Right ? s.Width + 16 : s.Height + 10);
+                    strip = Math.Max(strip, s.Height + 10);
                 }
             if (strip != this.strip) { this.strip = strip; PerformLayout(); }
             if (SelectedTab == null || !Shown(SelectedTab))
@@ -189,7 +189,13 @@ namespace DevComponents.DotNetBar
                 bool sel = i == selected;
                 if (sel) e.Graphics.FillRectangle(SystemBrushes.Window, r[i]);
                 ControlPaint.DrawBorder(e.Graphics, r[i], SystemColors.ControlDark, ButtonBorderStyle.Solid);
-                TextRenderer.DrawText(e.Graphics, Tabs[i].Text, sel && SelectedTabFont != null ? SelectedTabFont : Font, r[i], ForeColor);
+                Font font = sel && SelectedTabFont != null ? SelectedTabFont : Font;
+                if (alignment != eTabStripAlignment.Right)
+                    TextRenderer.DrawText(e.Graphics, Tabs[i].Text, font, r[i], ForeColor);
+                else
+                    using (Brush b = new SolidBrush(ForeColor))
+                    using (StringFormat f = new StringFormat(StringFormatFlags.DirectionVertical) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                        e.Graphics.DrawString(Tabs[i].Text, font, b, r[i], f);
             }
             base.OnPaint(e);
         }

@@ -40,9 +40,9 @@ namespace GPCB03.Tests
         [Fact]
         public void ConversionsEncodeWritesAndDecodeReplies()
         {
-            // Replies are shown as hex text; the TCP reader round-trips through hex text.
-            Assert.Equal("012C", Calc.ByteToHexString(0x01, 0x2C));
-            Assert.Equal("00010A0F", Calc.ByteToHexString(0x00, 0x01, 0x0A, 0x0F));
+            // Replies are shown as decimal numbers, high byte first; the TCP reader round-trips through hex text.
+            Assert.Equal("300", Calc.ByteToHexString(0x01, 0x2C));
+            Assert.Equal("68111", Calc.ByteToHexString(0x00, 0x01, 0x0A, 0x0F));
             byte[] frame = Reply(0xBA, 1, 1, 0xFE);
             Assert.Equal(frame, Calc.HexStrToBytes(Calc.BytesToHexStr(frame)));
             Assert.Null(Calc.HexStrToBytes("A"));

@@ -145,6 +145,8 @@ namespace GPCB03.Tests
                 Assert.All(form.Grid_ShowMeter.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("正常", r.Cells["状态"].Value));
                 Call(form, "btn_network_repair_click");
                 Assert.All(Global.DicTcpClient.Values, s => Assert.False(s.Connected));
+                Call(form, "bt_inputPara_Click");   // 录入参数 keeps every unit's wall position
+                Assert.Equal(new[] { "1,1", "1,2", "2,1", "2,2" }, Enumerable.Range(1, 4).Select(i => Global.DicDeviceIp[i].unitID_X + "," + Global.DicDeviceIp[i].unitID_Y));
             }
             finally { boxes.Dispose(); form.Close(); }
         }
@@ -190,8 +192,9 @@ namespace GPCB03.Tests
             UI_Main main = Main(2, 1);
             Call(Get<Up>(main, "up1"), "bt_left_Click");
             Assert.Equal(8, Held(2, 1, 0x60, 0x5A)[4]);
-            Call(Get<UserController>(UI_Control.Instance, "userController1"), "bt_num1_Click");
-            Assert.Equal(5, Held(2, 1, 0x60, 0x5A)[4]);
+            Call(Get<UserController>(UI_Control.Instance, "userController1"), "bt_num4_Click");
+            Assert.Equal((byte)RENTEDEX02_Device.Command.CMD_NUM_4, Held(2, 1, 0x60, 0x5A)[4]);
+            Assert.NotEqual(8, Held(2, 1, 0x60, 0x5A)[4]);   // not the direction pad's Left
         }
 
         [Fact]

@@ -19,11 +19,12 @@ namespace RENTEDEX02_Device
     public class Controller : BSCB02_Device.Controller { }
 #endif
 
-    // Key codes the keypad sends through Controller.KeyBoard.
+    // Key codes the keypad sends through Controller.KeyBoard, each its own: the direction pad
+    // (Keyboard/Up) sends 6-10 for up, down, left, right and OK, so the number keys start at 0x10.
     public enum Command : byte
     {
         CMD_Power, CMD_Off, CMD_ID_All, CMD_ID_Clear,
-        CMD_NUM_0, CMD_NUM_1, CMD_NUM_2, CMD_NUM_3, CMD_NUM_4, CMD_NUM_5, CMD_NUM_6, CMD_NUM_7, CMD_NUM_8, CMD_NUM_9,
+        CMD_NUM_0 = 0x10, CMD_NUM_1, CMD_NUM_2, CMD_NUM_3, CMD_NUM_4, CMD_NUM_5, CMD_NUM_6, CMD_NUM_7, CMD_NUM_8, CMD_NUM_9,
         CMD_Menu
     }
 }

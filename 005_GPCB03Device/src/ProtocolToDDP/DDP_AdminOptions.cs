@@ -64,7 +64,7 @@ namespace GPCB03_Device.ProtocolToDDP
             }
 
             // A zero high byte is shown as the plain decimal low byte; otherwise bytes 14 to 17
-            // are shown together as hex.
+            // are shown together as one decimal number.
             if (receiveData[14] == 0)
             {
                 return receiveData[15].ToString();
@@ -81,7 +81,7 @@ namespace GPCB03_Device.ProtocolToDDP
         {
             byte[] hidData = null;
             // This reuses the time command in read mode with a zero parameter, so it reads the
-            // same reply as TimeSet but always formats all four payload bytes as hex.
+            // same reply as TimeSet but always formats all four payload bytes as one number.
             bool result = Time(true, 0, ref hidData);
             if (result)
             {
@@ -317,7 +317,7 @@ namespace GPCB03_Device.ProtocolToDDP
             else
             {
                 // As with the time reply, a zero high byte gives the decimal low byte and anything
-                // else gives two-byte hex, so 0x01,0x2C is shown as hex and not as 300.
+                // else gives both bytes as one decimal number, so 0x01,0x2C is shown as 300.
                 if (receiveData[14] == 0x00)
                 {
                     strLan = receiveData[15].ToString();

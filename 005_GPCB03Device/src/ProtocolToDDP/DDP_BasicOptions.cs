@@ -238,8 +238,7 @@ namespace GPCB03_Device.ProtocolToDDP
         {
             if ((!CheckData(receiveData)) || (receiveData.Length < 20))
                 return false;
-            // The four bytes 14 to 17 are formatted together as a hex string, not converted into a
-            // number.
+            // The four bytes 14 to 17 are formatted together as one decimal number.
             strLan = Calc.ByteToHexString(receiveData[14], receiveData[15], receiveData[16], receiveData[17]);
             return true;
         }

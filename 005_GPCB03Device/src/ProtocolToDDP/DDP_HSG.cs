@@ -107,7 +107,7 @@ namespace GPCB03_Device.ProtocolToDDP
                 }
                 else
                 {
-                    // Any other high byte comes back as hex text, not as a decimal number.
+                    // Any other high byte gives both bytes as one decimal number.
                     strLan = Calc.ByteToHexString(receiveData[16], receiveData[17]);
                 }
             return true;

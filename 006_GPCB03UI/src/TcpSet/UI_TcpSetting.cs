@@ -332,10 +332,9 @@ namespace GPCB03_UI.TcpSet
 					st_TcpInfo.default_Gateway = text3;
 					st_TcpInfo.mac_Address = text4;
 					st_TcpInfo.port = text5;
-					// The auto-IP flag and unit position are copied from DicDeviceIp only when the
-					// serial is below the dictionary's count; otherwise they keep their default
-					// values.
-					if (value2 < Global.DicDeviceIp.Count)
+					// The auto-IP flag and unit position are copied from DicDeviceIp, whose keys are
+					// the serials 1 to its count; a serial past the count keeps the default values.
+					if (value2 <= Global.DicDeviceIp.Count)
 					{
 						st_TcpInfo.isAutoAquiredIP = Global.DicDeviceIp[value2].isAutoAquiredIP;
 						st_TcpInfo.unitID_X = Global.DicDeviceIp[value2].unitID_X;
