@@ -194,8 +194,13 @@ namespace DevComponents.DotNetBar
                     TextRenderer.DrawText(e.Graphics, Tabs[i].Text, font, r[i], ForeColor);
                 else
                     using (Brush b = new SolidBrush(ForeColor))
-                    using (StringFormat f = new StringFormat(StringFormatFlags.DirectionVertical) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-                        e.Graphics.DrawString(Tabs[i].Text, font, b, r[i], f);
+                    using (StringFormat f = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                    {
+                        e.Graphics.TranslateTransform(r[i].Right, r[i].Top);
+                        e.Graphics.RotateTransform(90);
+                        e.Graphics.DrawString(Tabs[i].Text, font, b, new RectangleF(0, 0, r[i].Height, r[i].Width), f);
+                        e.Graphics.ResetTransform();
+                    }
             }
             base.OnPaint(e);
         }
