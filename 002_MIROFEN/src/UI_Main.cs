@@ -28,6 +28,7 @@ namespace MIROFEN
         BSCB02_Device.SystemPara stp;                             //系统
         BSCB02_Device.TestPattern Tpa;                              //测试图谱
         Thread thread;
+        private bool isExiting = false;                           //已确认退出
         public UI_Main()
         {
             spb = new SerialPortBase();
@@ -477,6 +478,7 @@ namespace MIROFEN
                             {
                                 stp.SetUser(0);
                             }
+                            isExiting = true;
                             Application.Exit();
                         }
                         break;
@@ -528,6 +530,11 @@ namespace MIROFEN
         /// <param name="e"></param>
         protected override void OnClosing(CancelEventArgs e)
         {
+            // Application.Exit raises the closing events again; the exit is already confirmed.
+            if (isExiting)
+            {
+                return;
+            }
             UI_Confirm ucf;
             if (Global.isEn)
             {
@@ -547,6 +554,7 @@ namespace MIROFEN
                 {
                     stp.SetUser(0);
                 }
+                isExiting = true;
                 Application.Exit();
             }
             else

@@ -147,6 +147,9 @@ namespace GPCB03.Tests
                 Assert.All(Global.DicTcpClient.Values, s => Assert.False(s.Connected));
                 Call(form, "bt_inputPara_Click");   // 录入参数 keeps every unit's wall position
                 Assert.Equal(new[] { "1,1", "1,2", "2,1", "2,2" }, Enumerable.Range(1, 4).Select(i => Global.DicDeviceIp[i].unitID_X + "," + Global.DicDeviceIp[i].unitID_Y));
+                St_TcpInfo last = Global.DicDeviceIp[4]; last.isAutoAquiredIP = true; Global.DicDeviceIp[4] = last;
+                Call(form, "btn_closeWindows_Click");   // 关闭窗口 keeps the last unit's auto-IP flag
+                Assert.True(Global.DicDeviceIp[4].isAutoAquiredIP);
             }
             finally { boxes.Dispose(); form.Close(); }
         }

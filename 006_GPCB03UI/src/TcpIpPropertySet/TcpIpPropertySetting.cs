@@ -655,11 +655,11 @@ namespace GPCB03_UI.TcpIpPropertySet
         //实现tcp/ip设置窗体移动
         private void Panel_TcpIp_MouseDown(object sender, MouseEventArgs e)
         {
-            ReleaseCapture();
+            GPCB03_Comm.Function.FormMove.ReleaseCapture();
             // The form has no border or title bar. Releasing mouse capture and sending SC_MOVE +
             // HTCAPTION (0xF010 + 0x0002 = 0xF012) starts the system move loop, so dragging the
             // panel drags the window.
-            SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
+            GPCB03_Comm.Function.FormMove.SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
     }
 }

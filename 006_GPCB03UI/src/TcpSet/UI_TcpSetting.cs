@@ -735,7 +735,7 @@ namespace GPCB03_UI.TcpSet
 				st_TcpInfo.mac_Address = text5;
 				st_TcpInfo.port = text6;
 				int num = Convert.ToInt32(text);
-				if (num < Global.DicDeviceIp.Count)
+				if (num <= Global.DicDeviceIp.Count)
 				{
 					st_TcpInfo.isAutoAquiredIP = Global.DicDeviceIp[num].isAutoAquiredIP;
 				}
@@ -794,11 +794,11 @@ namespace GPCB03_UI.TcpSet
 
 		private void Grid_ShowMeter_MouseDown(object sender, MouseEventArgs e)
 		{
-			ReleaseCapture();
+			FormMove.ReleaseCapture();
 			// Lets the borderless form be dragged. After mouse capture is released, WM_SYSCOMMAND
 			// (274) is sent with 61458, which is SC_MOVE (61456) plus HTCAPTION (2), so Windows
 			// moves the window as if its title bar had been grabbed.
-			SendMessage(base.Handle, 274, 61458, 0);
+			FormMove.SendMessage(base.Handle, 274, 61458, 0);
 		}
 
 		private void btn_display_ip_adr_Click(object sender, EventArgs e)
@@ -1266,8 +1266,8 @@ namespace GPCB03_UI.TcpSet
 			DataGridView.HitTestInfo hitTestInfo = Grid_ShowMeter.HitTest(e.X, e.Y);
 			if (hitTestInfo.RowIndex == -1)
 			{
-				ReleaseCapture();
-				SendMessage(base.Handle, 274, 61458, 0);
+				FormMove.ReleaseCapture();
+				FormMove.SendMessage(base.Handle, 274, 61458, 0);
 				return;
 			}
 			Global.DataGridViewRowIndex = hitTestInfo.RowIndex;
@@ -1276,8 +1276,8 @@ namespace GPCB03_UI.TcpSet
 
 		private void parentPanelMouseDown(object sender, MouseEventArgs e)
 		{
-			ReleaseCapture();
-			SendMessage(base.Handle, 274, 61458, 0);
+			FormMove.ReleaseCapture();
+			FormMove.SendMessage(base.Handle, 274, 61458, 0);
 		}
 
 		protected override void Dispose(bool disposing)
