@@ -12,6 +12,15 @@ namespace GPCB03.Tests
     /// <summary>The tests' reach into the windows: private fields and handlers, message boxes and the event loop.</summary>
     internal static class Ui
     {
+        /// <summary>Disposes the forms still open when the test domain unloads, so their finalizers do not reach a gone X display.</summary>
+        static Ui()
+        {
+            AppDomain.CurrentDomain.DomainUnload += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            };
+        }
+
         public const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
         public static FieldInfo Field(Type t, string name)
