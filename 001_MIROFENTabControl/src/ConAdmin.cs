@@ -93,6 +93,7 @@ namespace MIROFEN.TabControl
             this.SuspendLayout();
             Syp = new SystemPara();
             Fyp = new FactoryPara();
+            this.ResumeLayout();
         }
 
         /// <summary>
@@ -338,7 +339,7 @@ namespace MIROFEN.TabControl
         private void txt_KeyPress(object sender, KeyPressEventArgs e)
         {
             //允许输入数字和退格键
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)8)//Char.IsNumber 判断按键是否数字        e.keyChar != (char)8 判断是否backspace
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)8)//Char.IsNumber 判断按键是否数字        e.keyChar != (char)8 判断是否backspace
             {
                 e.Handled = true;//如果不是数字或者backspace键,让是否处理false,不允许输入
             }
@@ -396,9 +397,8 @@ namespace MIROFEN.TabControl
             byte[] input = new byte[7] { 0, 0, 0, 0, 0, 0, 0 };
             byte[] snNumBytes = new byte[7] { 0, 0, 0, 0, 0, 0, 0 };
             string temp = "";
-            // Only the length is checked here. A non-digit in the last six characters makes
-            // Convert.ToInt64 throw FormatException, and Encoding.ASCII turns non-ASCII letters
-            // into '?'.
+            // The length is checked here, and the last six characters must parse as a number.
+            // Encoding.ASCII turns non-ASCII letters into '?'.
             if (txt_ID.Text.Length != 13)
             {
                 MessageBox.Show("The length of SN is wrong！", "Warning", MessageBoxButtons.OK);
@@ -409,7 +409,15 @@ namespace MIROFEN.TabControl
             string SNchar = txt_ID.Text.Substring(0, 7).ToUpper();
             input = Encoding.ASCII.GetBytes(SNchar);
             string SNnum = txt_ID.Text.Substring(7, 6);
-            snNumBytes = BSCB02_Comm.Function.Calc.HexStringToByte(Convert.ToInt64(SNnum));
+            long snNum;
+            if (!long.TryParse(SNnum, out snNum))
+            {
+                MessageBox.Show("The SN is wrong！", "Warning", MessageBoxButtons.OK);
+                txt_ID.Focus();
+                txt_ID.SelectAll();
+                return;
+            }
+            snNumBytes = BSCB02_Comm.Function.Calc.HexStringToByte(snNum);
 
             // The text part (sub-command 0x00) is sent before the number part (0x01). Replies land
             // in temp and are not shown.
