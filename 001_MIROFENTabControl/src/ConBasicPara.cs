@@ -24,6 +24,7 @@ namespace MIROFEN.TabControl
             this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             this.SetStyle(ControlStyles.DoubleBuffer, true);
             this.SuspendLayout();
+            this.ResumeLayout(false);
         }
 
         //---------------------------------------------------------------
@@ -246,9 +247,9 @@ namespace MIROFEN.TabControl
 
             if (value<0)
             {
-                th_w[0]=(byte)0xFF;
                 string s=Calc.NegativeToHexString(value);
-                th_w[1] = Byte.Parse(s, System.Globalization.NumberStyles.HexNumber);//将16进制字符串转16进制byte
+                th_w[0] = Byte.Parse(s.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                th_w[1] = Byte.Parse(s.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);//将16进制字符串转16进制byte
             }
             else
             {
