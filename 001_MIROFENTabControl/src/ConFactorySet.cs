@@ -21,6 +21,7 @@ namespace MIROFEN.TabControl
             this.SuspendLayout();
             Syp = new SystemPara();
             Fyp = new FactoryPara();
+            this.ResumeLayout();
         }
 
         #region 初始化
@@ -177,6 +178,11 @@ namespace MIROFEN.TabControl
         {
             int[] index = new int[4];
             byte[] set = new byte[2];
+            if (string.IsNullOrEmpty(txt_Tem_Warning.Text) || string.IsNullOrEmpty(txt_Tem_Close.Text))
+            {
+                MessageBox.Show("The range of input is wrong！", "Warning", MessageBoxButtons.OK);
+                return;
+            }
             // Each limit is sent as a single byte.
             set[0] = Convert.ToByte(txt_Tem_Warning.Text);
             set[1] = Convert.ToByte(txt_Tem_Close.Text);
@@ -287,7 +293,7 @@ namespace MIROFEN.TabControl
             // Only digits and backspace (char 8) get through. The designer also turns shortcuts
             // off, so nothing can be pasted, and Convert.ToInt32 in the TextChanged handlers sees
             // digits only.
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != ((char)8))
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ((char)8))
             {
                 e.Handled = true;
             }
