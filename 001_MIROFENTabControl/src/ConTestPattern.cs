@@ -66,6 +66,7 @@ namespace MIROFEN.TabControl
             this.SetStyle(ControlStyles.DoubleBuffer, true);
 
             SuspendLayout();
+            ResumeLayout(false);
         }
         #endregion
         
