@@ -20,6 +20,7 @@ namespace MIROFEN.TabControl
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.DoubleBuffer, true);
             SuspendLayout();
+            ResumeLayout();
         }
 
         private void ConBasicPara_Load(object sender, EventArgs e)
@@ -180,15 +181,15 @@ namespace MIROFEN.TabControl
             byte[] data = new byte[2];
             // The slider allows -40 to 40 and the read-only text box mirrors its Value through the
             // binding set up in Init, so this parses the slider position. Negative values put 0xff
-            // in the first byte. byte.Parse throws OverflowException if the hex string holds more
-            // than one byte.
+            // in the first byte and the low byte of the helper's four-character hex string in the
+            // second.
             int value = int.Parse(txt_Keystone.Text);
             //负数取反码
             if (value < 0)
             {
                 data[0] = 0xff;
                 string s = Calc.NegativeToHexString(value);
-                data[1] = byte.Parse(s, System.Globalization.NumberStyles.HexNumber);
+                data[1] = byte.Parse(s.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
@@ -339,9 +340,17 @@ namespace MIROFEN.TabControl
         private void bt_set_Click(object sender, EventArgs e)
         {
             string str = "";
+            long snNum;
             if (txt_ID.Text.Length != 14)
             {
                 MessageBox.Show("The length of SN is wrong！", "Warning", MessageBoxButtons.OK);
+                txt_ID.Focus();
+                txt_ID.SelectAll();
+                return;
+            }
+            else if (!long.TryParse(txt_ID.Text.Substring(4, 10), System.Globalization.NumberStyles.None, null, out snNum))
+            {
+                MessageBox.Show("The SN is wrong！", "Warning", MessageBoxButtons.OK);
                 txt_ID.Focus();
                 txt_ID.SelectAll();
                 return;
