@@ -22,6 +22,7 @@ namespace MIROFEN.TabControl
             this.Tp = new TestPattern();
             this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true); //设置双缓冲
             this.SuspendLayout();
+            this.ResumeLayout(true);
         }
         /// <summary>
         /// Every button sends this same command byte; only the testflag passed to Tp.Test differs
