@@ -39,6 +39,7 @@ namespace MIROFEN.TabControl
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.DoubleBuffer, true);
             this.SuspendLayout();
+            this.ResumeLayout();
         }
 
         /// <summary>
@@ -56,6 +57,22 @@ namespace MIROFEN.TabControl
                 return;
             }
             base.WndProc(ref m);
+        }
+
+        /// <summary>
+        ///  Put a non-negative value into bytes 2 and 3, high byte first.
+        /// </summary>
+        private static void SetValueBytes(byte[] bDataIn, int value)
+        {
+            if (value > 255)
+            {
+                Array.Copy(Calc.HexStringToByte(value), 0, bDataIn, 2, 2);
+            }
+            else
+            {
+                bDataIn[2] = 0x00;
+                bDataIn[3] = Convert.ToByte(value);
+            }
         }
 
         /// <summary>
@@ -140,23 +157,21 @@ namespace MIROFEN.TabControl
             // int.Parse throws on empty text or a lone "-". The text comes from the bound slider,
             // so it normally holds a whole number.
             int get_rh = int.Parse(txt_RH.Text);
-            // Negative hue is sent with 0xff as the high byte, and the low byte is parsed from
-            // Calc.NegativeToHexString. byte.Parse accepts at most two hex digits here, so that
-            // string must fit in one byte for this path to succeed.
+            // Negative hue is sent as the two bytes parsed from the four hex digits of
+            // Calc.NegativeToHexString, as in the slider's mouse-up handler.
             if (get_rh < 0)
             {
-                bDataIn[2] = 0xff;
                 string nrh = Calc.NegativeToHexString(get_rh);
 
-                bDataIn[3] = byte.Parse(nrh, System.Globalization.NumberStyles.HexNumber);
+                bDataIn[2] = byte.Parse(nrh.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                bDataIn[3] = byte.Parse(nrh.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 bDataIn[2] = 0x00;
-                // Convert.ToByte only accepts 0..255. A hue above 255 throws OverflowException on
-                // this path, whereas the slider's mouse-up handler splits such values into two
-                // bytes. Example: 200 goes out as 00 C8.
-                bDataIn[3] = Convert.ToByte(get_rh);
+                // A hue above 255 is split into two bytes, as in the slider's mouse-up handler.
+                // Example: 200 goes out as 00 C8.
+                SetValueBytes(bDataIn, get_rh);
             }
 
             hsgFa.HsgHue(false, bDataIn, ref strRecvMsg, 1);
@@ -191,10 +206,9 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0B;
             bDataIn[1] = 0x20;
             bDataIn[2] = 0x00;
-            // Convert.ToByte accepts only 0..255. The S and G sliders reach 1023, so any larger
-            // value throws OverflowException here instead of being sent. Example: 100 goes out as
-            // 00 64.
-            bDataIn[3] = Convert.ToByte(txt_RS.Text);
+            // The S and G sliders reach 1023, so values above 255 are split into two bytes, as in
+            // the slider's mouse-up handler. Example: 100 goes out as 00 64.
+            SetValueBytes(bDataIn, int.Parse(txt_RS.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -228,7 +242,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0C;
             bDataIn[1] = 0x20;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_RG.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_RG.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -265,15 +279,14 @@ namespace MIROFEN.TabControl
             int get_gh = int.Parse(txt_GH.Text);
             if (get_gh < 0)
             {
-                bDataIn[2] = 0xff;
-
                 string ngh = Calc.NegativeToHexString(get_gh);
-                bDataIn[3] = byte.Parse(ngh, System.Globalization.NumberStyles.HexNumber);
+                bDataIn[2] = byte.Parse(ngh.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                bDataIn[3] = byte.Parse(ngh.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 bDataIn[2] = 0x00;
-                bDataIn[3] = Convert.ToByte(get_gh);
+                SetValueBytes(bDataIn, get_gh);
             }
 
             hsgFa.HsgHue(false, bDataIn, ref strRecvMsg, 1);
@@ -308,7 +321,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0B;
             bDataIn[1] = 0x21;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_GS.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_GS.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -342,7 +355,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0C;
             bDataIn[1] = 0x21;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_GG.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_GG.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -379,15 +392,14 @@ namespace MIROFEN.TabControl
             int get_bh = int.Parse(txt_BH.Text);
             if (get_bh < 0)
             {
-                bDataIn[2] = 0xff;
-
                 string nbh = Calc.NegativeToHexString(get_bh);
-                bDataIn[3] = byte.Parse(nbh, System.Globalization.NumberStyles.HexNumber);
+                bDataIn[2] = byte.Parse(nbh.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                bDataIn[3] = byte.Parse(nbh.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 bDataIn[2] = 0x00;
-                bDataIn[3] = Convert.ToByte(get_bh);
+                SetValueBytes(bDataIn, get_bh);
             }
 
             hsgFa.HsgHue(false, bDataIn, ref strRecvMsg, 1);
@@ -422,7 +434,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0B;
             bDataIn[1] = 0x22;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_BS.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_BS.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -456,7 +468,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0C;
             bDataIn[1] = 0x22;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_BG.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_BG.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -494,15 +506,14 @@ namespace MIROFEN.TabControl
 
             if (get_ch < 0)
             {
-                bDataIn[2] = 0xff;
-
                 string nch = Calc.NegativeToHexString(get_ch);
-                bDataIn[3] = byte.Parse(nch, System.Globalization.NumberStyles.HexNumber);
+                bDataIn[2] = byte.Parse(nch.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                bDataIn[3] = byte.Parse(nch.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 bDataIn[2] = 0x00;
-                bDataIn[3] = Convert.ToByte(get_ch);
+                SetValueBytes(bDataIn, get_ch);
             }
 
             hsgFa.HsgHue(false, bDataIn, ref strRecvMsg, 1);
@@ -537,7 +548,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0B;
             bDataIn[1] = 0x23;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_CS.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_CS.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -571,7 +582,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0C;
             bDataIn[1] = 0x23;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_CG.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_CG.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -609,15 +620,14 @@ namespace MIROFEN.TabControl
 
             if (get_mh < 0)
             {
-                bDataIn[2] = 0xff;
-
                 string nmh = Calc.NegativeToHexString(get_mh);
-                bDataIn[3] = byte.Parse(nmh, System.Globalization.NumberStyles.HexNumber);
+                bDataIn[2] = byte.Parse(nmh.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                bDataIn[3] = byte.Parse(nmh.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 bDataIn[2] = 0x00;
-                bDataIn[3] = Convert.ToByte(get_mh);
+                SetValueBytes(bDataIn, get_mh);
             }
 
             hsgFa.HsgHue(false, bDataIn, ref strRecvMsg, 1);
@@ -652,7 +662,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0B;
             bDataIn[1] = 0x24;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_MS.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_MS.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -686,7 +696,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0C;
             bDataIn[1] = 0x24;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_MG.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_MG.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -723,15 +733,14 @@ namespace MIROFEN.TabControl
             int get_yh = int.Parse(txt_YH.Text);
             if (get_yh < 0)
             {
-                bDataIn[2] = 0xff;
-
                 string nyh = Calc.NegativeToHexString(get_yh);
-                bDataIn[3] = byte.Parse(nyh, System.Globalization.NumberStyles.HexNumber);
+                bDataIn[2] = byte.Parse(nyh.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                bDataIn[3] = byte.Parse(nyh.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 bDataIn[2] = 0x00;
-                bDataIn[3] = Convert.ToByte(get_yh);
+                SetValueBytes(bDataIn, get_yh);
             }
 
             hsgFa.HsgHue(false, bDataIn, ref strRecvMsg, 1);
@@ -766,7 +775,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0B;
             bDataIn[1] = 0x25;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_YS.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_YS.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -800,7 +809,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0C;
             bDataIn[1] = 0x25;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_YG.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_YG.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -842,15 +851,14 @@ namespace MIROFEN.TabControl
 
             if (get_wr < 0)
             {
-                bDataIn[2] = 0xff;
-
                 string nwr = Calc.NegativeToHexString(get_wr);
-                bDataIn[3] = byte.Parse(nwr, System.Globalization.NumberStyles.HexNumber);
+                bDataIn[2] = byte.Parse(nwr.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                bDataIn[3] = byte.Parse(nwr.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 bDataIn[2] = 0x00;
-                bDataIn[3] = Convert.ToByte(get_wr);
+                SetValueBytes(bDataIn, get_wr);
             }
 
             hsgFa.HsgHue(false, bDataIn, ref strRecvMsg, 1);
@@ -885,7 +893,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0B;
             bDataIn[1] = 0x26;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_WG.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_WG.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -919,7 +927,7 @@ namespace MIROFEN.TabControl
             bDataIn[0] = 0x0C;
             bDataIn[1] = 0x26;
             bDataIn[2] = 0x00;
-            bDataIn[3] = Convert.ToByte(txt_WB.Text);
+            SetValueBytes(bDataIn, int.Parse(txt_WB.Text));
 
             hsgFa.HsgDefault(false, bDataIn, ref strRecvMsg, 1);
         }
@@ -970,8 +978,7 @@ namespace MIROFEN.TabControl
             {
                 // For negative hue, both bytes 2 and 3 come from the first four hex characters of
                 // Calc.NegativeToHexString. The string must therefore be at least four hex digits
-                // long, or Substring throws. This differs from the write button, which forces byte
-                // 2 to 0xff.
+                // long, or Substring throws. The write button encodes negative hue the same way.
                 string nrh = Calc.NegativeToHexString(get_rh);
 
                 bDataIn[2] = byte.Parse(nrh.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
