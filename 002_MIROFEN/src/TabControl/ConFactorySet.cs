@@ -20,10 +20,11 @@ namespace MIROFEN.TabControl
             this.Init();
             this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             this.SetStyle(ControlStyles.DoubleBuffer, true);
-            // Layout is suspended here, and this constructor never calls ResumeLayout.
+            // Layout is suspended here while the parameter objects are created, then resumed.
             this.SuspendLayout();
             Syp = new SystemPara();
             Fyp = new FactoryPara();
+            this.ResumeLayout();
         }
 
         private void Init()
@@ -214,7 +215,7 @@ namespace MIROFEN.TabControl
         private void txt_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace (char 8) are accepted.
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8) e.Handled = true;
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8) e.Handled = true;
         }
         #region"热过温累计检测时间"
         private void bt_Temp_Time_Click(object sender, EventArgs e)
@@ -239,9 +240,9 @@ namespace MIROFEN.TabControl
             if (!String.IsNullOrEmpty(this.txt_eva.Text))
             {
                 // txt_KeyPress lets only digits and backspace through, and shortcuts are off for
-                // this box, so the text is expected to parse. A digit run too long for Int32 would
-                // still throw here.
-                int num = Convert.ToInt32(this.txt_eva.Text);
+                // this box. A digit run too long for Int32 is clamped like any value above 60000.
+                int num;
+                if (!int.TryParse(this.txt_eva.Text, out num)) num = int.MaxValue;
                 // Input such as "000" collapses to "0", and the caret is moved to the end so that
                 // typing continues after the digits.
                 if (num == 0)
