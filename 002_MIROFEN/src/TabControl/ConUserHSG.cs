@@ -78,6 +78,7 @@ namespace MIROFEN.TabControl
 			base.SetStyle(ControlStyles.DoubleBuffer, true);
 
 			this.SuspendLayout();
+			this.ResumeLayout();
 		}
         #region Operation
 
@@ -95,6 +96,24 @@ namespace MIROFEN.TabControl
                 return;
 
             base.WndProc(ref m);
+        }
+
+        /// <summary>
+        /// Fills buffer[2..3] with an unsigned value, one payload byte below 0x100 and two bytes
+        /// from Calc.HexStringToByte otherwise, as the slider handlers do.
+        /// </summary>
+        private static void SetUnsignedPayload(byte[] buffer, int value)
+        {
+            if (value < 0x100)
+            {
+                buffer[2] = 0x00;
+                buffer[3] = Convert.ToByte(value);
+            }
+            else
+            {
+                byte[] outbuffer = Calc.HexStringToByte(value);
+                Array.Copy(outbuffer, 0, buffer, 2, 2);
+            }
         }
 
         #endregion Operation
@@ -147,19 +166,17 @@ namespace MIROFEN.TabControl
 
             if (value < 0)
             {
-                // For a negative hue, buffer[2] is set to 0xFF and buffer[3] gets the whole
-                // NegativeToHexString result parsed as one byte. The string must therefore be at
-                // most two hex digits here, or byte.Parse throws OverflowException.
-                buffer[2] = 0xff;
+                // For a negative hue, the first two hex digits of NegativeToHexString go to
+                // buffer[2] and the next two to buffer[3], as in the MouseUp handler.
                 string NegativeHex = Calc.NegativeToHexString(value);
-                buffer[3] = byte.Parse(NegativeHex, System.Globalization.NumberStyles.HexNumber);
+                buffer[2] = byte.Parse(NegativeHex.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                buffer[3] = byte.Parse(NegativeHex.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 buffer[2] = 0x00;
-                // Convert.ToByte throws OverflowException for 256..511. So this path only sends
-                // hues 0..255, while the MouseUp handler also covers the two-byte range.
-                buffer[3] = Convert.ToByte(value);
+                // Hues 256..511 take both payload bytes, as in the MouseUp handler.
+                SetUnsignedPayload(buffer, value);
             }
 
 
@@ -199,10 +216,10 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x20;
 
             buffer[2] = 0x00;
-            // Convert.ToByte parses the text as a single byte. Saturation above 255 (the slider
-            // allows up to 1023) throws OverflowException, and an empty text throws
+            // The text is parsed as an int and sent as one or two payload bytes, like the slider
+            // handler, so the full 0..1023 range is covered. An empty text throws
             // FormatException.
-            buffer[3] = Convert.ToByte(this.txt_RS.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_RS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -240,9 +257,9 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x20;
 
             buffer[2] = 0x00;
-            // This uses the same single-byte limit as the saturation write: gain values 0..255
-            // only. The MouseUp handler sends the full 0..1023 range.
-            buffer[3] = Convert.ToByte(this.txt_RG.Text);
+            // This uses the same encoding as the saturation write, covering the full 0..1023
+            // range like the MouseUp handler.
+            SetUnsignedPayload(buffer, int.Parse(this.txt_RG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -283,14 +300,14 @@ namespace MIROFEN.TabControl
 
             if (value < 0)
             {
-                buffer[2] = 0xff;
                 string NegativeHex = Calc.NegativeToHexString(value);
-                buffer[3] = byte.Parse(NegativeHex, System.Globalization.NumberStyles.HexNumber);
+                buffer[2] = byte.Parse(NegativeHex.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                buffer[3] = byte.Parse(NegativeHex.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 buffer[2] = 0x00;
-                buffer[3] = Convert.ToByte(value);
+                SetUnsignedPayload(buffer, value);
             }
 
 
@@ -330,7 +347,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x21;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_GS.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_GS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -368,7 +385,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x21;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_GG.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_GG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -409,14 +426,14 @@ namespace MIROFEN.TabControl
 
             if (value < 0)
             {
-                buffer[2] = 0xff;
                 string NegativeHex = Calc.NegativeToHexString(value);
-                buffer[3] = byte.Parse(NegativeHex, System.Globalization.NumberStyles.HexNumber);
+                buffer[2] = byte.Parse(NegativeHex.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                buffer[3] = byte.Parse(NegativeHex.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 buffer[2] = 0x00;
-                buffer[3] = Convert.ToByte(value);
+                SetUnsignedPayload(buffer, value);
             }
 
 
@@ -456,7 +473,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x22;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_BS.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_BS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -494,7 +511,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x22;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_BG.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_BG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -535,14 +552,14 @@ namespace MIROFEN.TabControl
 
             if (value < 0)
             {
-                buffer[2] = 0xff;
                 string NegativeHex = Calc.NegativeToHexString(value);
-                buffer[3] = byte.Parse(NegativeHex, System.Globalization.NumberStyles.HexNumber);
+                buffer[2] = byte.Parse(NegativeHex.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                buffer[3] = byte.Parse(NegativeHex.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 buffer[2] = 0x00;
-                buffer[3] = Convert.ToByte(value);
+                SetUnsignedPayload(buffer, value);
             }
 
             this.hsg.HsgHue(false, buffer, ref strParam, 0);
@@ -581,7 +598,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x23;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_CS.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_CS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -619,7 +636,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x23;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_CG.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_CG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -660,14 +677,14 @@ namespace MIROFEN.TabControl
 
             if (value < 0)
             {
-                buffer[2] = 0xff;
                 string NegativeHex = Calc.NegativeToHexString(value);
-                buffer[3] = byte.Parse(NegativeHex, System.Globalization.NumberStyles.HexNumber);
+                buffer[2] = byte.Parse(NegativeHex.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                buffer[3] = byte.Parse(NegativeHex.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 buffer[2] = 0x00;
-                buffer[3] = Convert.ToByte(value);
+                SetUnsignedPayload(buffer, value);
             }
 
             this.hsg.HsgHue(false, buffer, ref strParam, 0);
@@ -706,7 +723,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x24;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_MS.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_MS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -744,7 +761,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x24;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_MG.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_MG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -785,14 +802,14 @@ namespace MIROFEN.TabControl
 
             if (value < 0)
             {
-                buffer[2] = 0xff;
                 string NegativeHex = Calc.NegativeToHexString(value);
-                buffer[3] = byte.Parse(NegativeHex, System.Globalization.NumberStyles.HexNumber);
+                buffer[2] = byte.Parse(NegativeHex.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+                buffer[3] = byte.Parse(NegativeHex.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
             }
             else
             {
                 buffer[2] = 0x00;
-                buffer[3] = Convert.ToByte(value);
+                SetUnsignedPayload(buffer, value);
             }
 
             this.hsg.HsgHue(false, buffer, ref strParam, 0);
@@ -831,7 +848,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x25;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_YS.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_YS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -869,7 +886,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x25;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_YG.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_YG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -908,8 +925,8 @@ namespace MIROFEN.TabControl
             byte[] buffer = new byte[4];
             buffer[0] = 0x0A;
             buffer[1] = 0x26;
-            // The value is parsed as signed text, but sli_WR runs 0..1023. Only 0..255 passes the
-            // Convert.ToByte below without an OverflowException.
+            // The value is parsed as signed text, but sli_WR runs 0..1023. Values of 0 and above
+            // are sent as one or two payload bytes, like the slider handler.
             int value = int.Parse(this.txt_WR.Text);
 
             if (value < 0)
@@ -920,8 +937,7 @@ namespace MIROFEN.TabControl
             }
             else
             {
-                buffer[2] = 0x00;
-                buffer[3] = Convert.ToByte(value);
+                SetUnsignedPayload(buffer, value);
             }
 
 
@@ -963,7 +979,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x26;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_WG.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_WG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -1001,7 +1017,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x26;
 
             buffer[2] = 0x00;
-            buffer[3] = Convert.ToByte(this.txt_WB.Text);
+            SetUnsignedPayload(buffer, int.Parse(this.txt_WB.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
