@@ -134,9 +134,8 @@ namespace BSCB02_Device
         public void RedGain(bool isRead, Int32 value, ref string strLan)
         {
             Byte cmd = 0x33;
-            // Convert.ToByte throws OverflowException for values below 0 or above 255, so negative
-            // gains in the documented -128..+127 range cannot pass through here.
-            Byte cmdV = System.Convert.ToByte(value);
+            // Negative gains in the documented -128..+127 range are sent as their two's-complement low byte.
+            Byte cmdV = unchecked((Byte)value);
             Gain(isRead, cmd, cmdV, ref  strLan);
         }
 
@@ -149,7 +148,7 @@ namespace BSCB02_Device
         public void GreenGain(bool isRead, Int32 value, ref string strLan)
         {
             Byte cmd = 0x34;
-            Byte cmdV = System.Convert.ToByte(value);
+            Byte cmdV = unchecked((Byte)value);
             Gain(isRead, cmd, cmdV, ref  strLan);
         }
 
@@ -162,7 +161,7 @@ namespace BSCB02_Device
         public void BlueGain(bool isRead, Int32 value, ref string strLan)
         {
             Byte cmd = 0x35;
-            Byte cmdV = System.Convert.ToByte(value);
+            Byte cmdV = unchecked((Byte)value);
             Gain(isRead, cmd, cmdV, ref  strLan);
         }
 
