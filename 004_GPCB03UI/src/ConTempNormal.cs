@@ -50,7 +50,7 @@ namespace GPCB03_UI
         {
             // Only digits and backspace (8) get through; paste shortcuts are turned off in the
             // designer, so the boxes hold digits only.
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8)//只允许数字和削除键
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)//只允许数字和削除键
             {
                 e.Handled = true;
             }
@@ -156,6 +156,11 @@ namespace GPCB03_UI
         {
             int[] report = new int[4];
             // Byte conversion limits each value to 0–255 and needs non-empty text.
+            if (string.IsNullOrEmpty(txt_Tem_Warning.Text) || string.IsNullOrEmpty(txt_Tem_Close.Text))
+            {
+                MessageBox.Show("输入的温度出错，应当处于可调节范围", "警告", MessageBoxButtons.OK);
+                return;
+            }
             int Warning = Convert.ToByte(txt_Tem_Warning.Text);
             int Close = Convert.ToByte(txt_Tem_Close.Text);
             // Equal warning and shutdown values are accepted.
