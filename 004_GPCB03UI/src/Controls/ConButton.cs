@@ -1,6 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using GPCB03_Comm.Function;
 using GPCB03_Comm.Const;
@@ -66,7 +67,7 @@ namespace GPCB03_UI.Controls
            int modelflag = -1;
            int recordflag = -1;
 
-            UI_Main ui = new UI_Main (); 
+            UI_Main ui = Application.OpenForms.OfType<UI_Main>().FirstOrDefault() ?? new UI_Main (); 
 
 
           // Both flags start at -1, so if the read fails they stay -1 and nothing below runs.
