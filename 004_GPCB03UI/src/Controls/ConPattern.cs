@@ -32,17 +32,17 @@ namespace GPCB03_UI.Controls
         private void bt_Grid_Click(object sender, EventArgs e)
         {
             bool flag = false;
-            if (Global.isDemo)
+            if (Global.isTest)
             {
-                if (DDP_Pt.DemoOff()) flag = DDP_Pt.DemoGrid();                                        //关闭演示图
+                if (DDP_Pt.TestOff()) flag = DDP_Pt.DemoGrid();                                        //关闭测试图
             }
             else
                 flag = DDP_Pt.DemoGrid();
 
             if (flag)
             {
-                Global.isDemo = false;
-                Global.isTest = true;
+                Global.isDemo = true;
+                Global.isTest = false;
             }
         }
 
