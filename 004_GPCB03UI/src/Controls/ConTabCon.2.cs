@@ -427,7 +427,7 @@ namespace GPCB03_UI.Controls
         {
            
                 // Character 8 is backspace. It passes the filter so digits can still be deleted.
-                if (!char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+                if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
                 {
 
                     e.Handled = true;
