@@ -68,7 +68,7 @@ namespace GPCB03_UI.Controls
             sli_range.Tag = tag;
             
             byte colorIndex = Convert.ToByte(sli_range.Tag);
-            byte range = 0xff;
+            byte range = (byte)sli_range.Value;
 
             hsg.ForeTest(colorIndex, range);
         }
