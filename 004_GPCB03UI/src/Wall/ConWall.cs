@@ -329,7 +329,7 @@ namespace GPCB03_UI.Wall
                 {
                     if (ctl is Panel)
                     {
-                        if (tmp.Name == ctl.Name)
+                        if (tmp == ctl)
                         {
                             // LightBlue marks the selected sub-window. Deletion, source switching
                             // and handle display all find the selection by this colour, so it must
@@ -1134,7 +1134,7 @@ namespace GPCB03_UI.Wall
             byte[] addr = new byte[8];
             addr = GetAddress.GetMainAdd();
 
-            UI_Main ui_main = new UI_Main();
+            UI_Main ui_main = Application.OpenForms.OfType<UI_Main>().FirstOrDefault() ?? new UI_Main();
             // Preset details are read only in modelFlag 0, with the port open, and when the
             // selected address is a single unit.
             if (Global.modelFlag != 0)
@@ -1177,8 +1177,10 @@ namespace GPCB03_UI.Wall
                 int i = 0;
                 textBoxX3.Text = "";
                 textBoxX4.Text = "";
-                // With no cell selected these arrays are empty, and Min() throws
-                // InvalidOperationException.
+                // With no cell selected there is no range to read, so the globals are left as they
+                // are.
+                if (dgv.SelectedCells.Count == 0)
+                    return;
                 int[] hors = new int[dgv.SelectedCells.Count];
                 int[] vers = new int[dgv.SelectedCells.Count];
                 foreach (DataGridViewCell item in dgv.SelectedCells)
