@@ -30,11 +30,9 @@ namespace GPCB03_Device
             }
             else
             {
-                // The zero-based index plus one is formatted as hex text and then parsed as
-                // decimal, so index 9 gives "a" and throws, and index 20 gives "15" and yields
-                // byte 15, not 21.
-                bAdd[0] = byte.Parse(Convert.ToString(Global.starAdd + 1, 16));
-                bAdd[1] = byte.Parse(Convert.ToString(Global.endAdd + 1, 16));
+                // The zero-based index plus one is used directly as the address byte.
+                bAdd[0] = (byte)(Global.starAdd + 1);
+                bAdd[1] = (byte)(Global.endAdd + 1);
             }
             return bAdd;
         }
