@@ -398,8 +398,8 @@ namespace GPCB03_Device.ProtocolToDDP
             byte[] SendData = new byte[GlobalConstInfo.SEND_DATA_LENTH];
             Array.Clear(SendData, 0, SendData.Length);
             byte[] ip = new byte[4];
-            // The device list is keyed from 1, so the grid row index is shifted by one. The result
-            // of the parse is overwritten by Send, so a bad address string goes out as 0.0.0.0.
+            // The device list is keyed from 1, so the grid row index is shifted by one. A write
+            // returns false without sending when the address string does not parse.
             status = IP2Byte(Global.DicDeviceIp[Global.DataGridViewRowIndex + 1].ip, out ip);
 
             SendData[0] = 0xAF;
@@ -410,6 +410,8 @@ namespace GPCB03_Device.ProtocolToDDP
                 SendData[5] = 0x01;
             else
             {
+                if (!status)
+                    return false;
                 SendData[5] = 0x11;
                 Array.Copy(ip, 0, SendData, 14, 4);
             }
@@ -465,6 +467,8 @@ namespace GPCB03_Device.ProtocolToDDP
                 SendData[5] = 0x02;
             else
             {
+                if (!status)
+                    return false;
                 SendData[5] = 0x12;
                 Array.Copy(subnet_Mask, 0, SendData, 14, 4);
             }
@@ -490,6 +494,8 @@ namespace GPCB03_Device.ProtocolToDDP
                 SendData[5] = 0x03;
             else
             {
+                if (!status)
+                    return false;
                 SendData[5] = 0x13;
                 Array.Copy(default_Gateway, 0, SendData, 14, 4);
             }
