@@ -49,6 +49,8 @@ namespace GPCB03_Device
             Socket newsock = new Socket(AddressFamily.InterNetwork,
              SocketType.Stream, ProtocolType.Tcp); 
             IPEndPoint ip = new IPEndPoint(IPAddress.Parse(IP), int.Parse(Port));
+            try
+            {
 
             if (!newsock.Connected)
             {
@@ -77,6 +79,11 @@ namespace GPCB03_Device
                 LogHelper.LogFrame(strsentmassge);
             }
             return rtnSendByteCnt;
+            }
+            finally
+            {
+                newsock.Close();
+            }
 
     
 
@@ -285,6 +292,7 @@ namespace GPCB03_Device
                     isok = false;
                 }
 
+                Connect1.Close();
                 return isok;
             }
             catch
