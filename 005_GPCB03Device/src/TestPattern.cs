@@ -32,8 +32,8 @@ namespace GPCB03_Device
             }
             else
             {
-                add[0] = byte.Parse(Convert.ToString(Global.starAdd + 1,16));
-                add[1] = byte.Parse(Convert.ToString(Global.endAdd + 1,16));
+                add[0] = unchecked((byte)(Global.starAdd + 1));
+                add[1] = unchecked((byte)(Global.endAdd + 1));
             }
 
             return add;
