@@ -543,15 +543,36 @@ namespace GPCB03_UI.Controls
             DDP_Bos.Orien(false, intInputIndex, 1, ref intResponse);
         }
         /// <summary>
-        /// Only digits and backspace ((char)8) get through, so the TextChanged handlers can parse
-        /// the text with Convert.ToInt32.
+        /// Only digits and backspace ((char)8) get through, so the TextChanged handlers normally
+        /// see plain digits.
         /// </summary>
         private void txt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(char.IsNumber(e.KeyChar)) && (e.KeyChar != (char)8))
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != (char)8))
             {
                 e.Handled = true;
             }
+        }
+        /// <summary>
+        /// Reads a whole number from box text. A run of digits too long for an int yields
+        /// int.MaxValue so the caller's clamp applies. Any other text that does not parse returns
+        /// false.
+        /// </summary>
+        private static bool TryReadNumber(string text, out int value)
+        {
+            if (int.TryParse(text, out value))
+            {
+                return true;
+            }
+            value = int.MaxValue;
+            foreach (char c in text)
+            {
+                if (c < '0' || c > '9')
+                {
+                    return false;
+                }
+            }
+            return true;
         }
         /// <summary>
         /// The value is clamped to 0..65535 and written back without leading zeros. For example,
@@ -562,7 +583,12 @@ namespace GPCB03_UI.Controls
         {
             if (!string.IsNullOrEmpty(txt_PresetTime.Text))
             {
-                int intInput = Convert.ToInt32(txt_PresetTime.Text);
+                int intInput;
+                if (!TryReadNumber(txt_PresetTime.Text, out intInput))
+                {
+                    txt_PresetTime.Text = "";
+                    return;
+                }
                 if (intInput > 65535)
                 {
                     intInput = 65535;
@@ -580,10 +606,14 @@ namespace GPCB03_UI.Controls
         private void bt_Mode_Read_Click(object sender, EventArgs e)
         {
             int intResponse = -1;
-            // The reply is used directly as a combo index. bt_Mode_Write does not use the same
-            // mapping for indexes 14 and 15.
+            // Replies 16 and 17 map back to indexes 14 and 15, as bt_Mode_Write maps them. Other
+            // replies are used directly as a combo index.
             if (DDP_Aos.Model(true, 0, ref intResponse) && (intResponse != -1))
             {
+                if (intResponse == 16 || intResponse == 17)
+                {
+                    intResponse -= 2;
+                }
                 AddMsgByIndex(intResponse, cmb_Model);
             }
         }
@@ -803,7 +833,12 @@ namespace GPCB03_UI.Controls
         {
             if (!string.IsNullOrEmpty(txt_pid0.Text))
             {
-                int intInput = Convert.ToInt32(txt_pid0.Text);
+                int intInput;
+                if (!TryReadNumber(txt_pid0.Text, out intInput))
+                {
+                    txt_pid0.Text = "";
+                    return;
+                }
                 if (intInput == 0)
                 {
                     txt_pid0.Text = "0";
@@ -823,7 +858,12 @@ namespace GPCB03_UI.Controls
         {
             if (!string.IsNullOrEmpty(txt_pid1.Text))
             {
-                int intInput = Convert.ToInt32(txt_pid1.Text);
+                int intInput;
+                if (!TryReadNumber(txt_pid1.Text, out intInput))
+                {
+                    txt_pid1.Text = "";
+                    return;
+                }
                 if (intInput == 0)
                 {
                     txt_pid1.Text = "0";
@@ -843,7 +883,12 @@ namespace GPCB03_UI.Controls
         {
             if (!string.IsNullOrEmpty(txt_uid0.Text))
             {
-                int intInput = Convert.ToInt32(txt_uid0.Text);
+                int intInput;
+                if (!TryReadNumber(txt_uid0.Text, out intInput))
+                {
+                    txt_uid0.Text = "";
+                    return;
+                }
                 if (intInput == 0)
                 {
                     txt_uid0.Text = "0";
@@ -863,7 +908,12 @@ namespace GPCB03_UI.Controls
         {
             if (!string.IsNullOrEmpty(txt_uid1.Text))
             {
-                int intInput = Convert.ToInt32(txt_uid1.Text);
+                int intInput;
+                if (!TryReadNumber(txt_uid1.Text, out intInput))
+                {
+                    txt_uid1.Text = "";
+                    return;
+                }
                 if (intInput == 0)
                 {
                     txt_uid1.Text = "0";
