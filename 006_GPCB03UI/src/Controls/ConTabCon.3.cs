@@ -173,7 +173,12 @@ namespace GPCB03_UI.Controls
                 // Rewriting Text raises TextChanged again. The second pass finds the text already
                 // normalised, so it settles. For example, "007" becomes "7" with the caret placed
                 // at the end.
-                int t = Convert.ToInt32(txt_eva.Text);
+                int t;
+                if (!TryReadNumber(txt_eva.Text, out t))
+                {
+                    txt_eva.Text = "";
+                    return;
+                }
                 if (t == 0)
                 {
                     txt_eva.Text = "0";
@@ -262,7 +267,12 @@ namespace GPCB03_UI.Controls
             TextBoxX txt = sender as TextBoxX;
             if (!string.IsNullOrEmpty(txt.Text))
             {
-                int p = Convert.ToInt32(txt.Text);
+                int p;
+                if (!TryReadNumber(txt.Text, out p))
+                {
+                    txt.Text = "";
+                    return;
+                }
                 if (p == 0)
                 {
                     txt.Text = "0";
