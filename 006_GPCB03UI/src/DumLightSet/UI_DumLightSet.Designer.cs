@@ -51,6 +51,7 @@ namespace GPCB03_UI.DumLightSet
             InitializeComponent();
 
             Load += new System.EventHandler(UI_DumLightSet_Load);
+            Shown += (s, ev) => DrawMyBezier(new Pen(Color.Black), MyBezierpointsDisplay);
             //填充每个点的椭球半轴长
             MyGraphic = this.CreateGraphics();//用于绘制贝塞尔曲线
             Bos = new GPCB03_Device.BasicOptions();
@@ -233,11 +234,13 @@ namespace GPCB03_UI.DumLightSet
             {
                 if (!GPCB03_Comm.Const.Global.Sp.IsOpen)
                 {
+                    shouldStopThread = true;
                     MessageBox.Show("请先打开串口...", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 if (Bos.DUMDeltaBRegisterToLowerComputer(false, GPCB03_Comm.Const.Global.arraySend) == false)
                 {
+                    shouldStopThread = true;
                     StatusDum_Mode.Text = "Error";
                     return;
                 }
@@ -254,11 +257,13 @@ namespace GPCB03_UI.DumLightSet
                 }
                 if (TCPConnNum == 0)
                 {
+                    shouldStopThread = true;
                     MessageBox.Show("请至少勾选一个设备！", "Warning", MessageBoxButtons.OK);
                     return;
                 }
                 if (Bos.DUMDeltaBRegisterToLowerComputer(false, GPCB03_Comm.Const.Global.arraySend) == false)
                 {
+                    shouldStopThread = true;
                     StatusDum_Mode.Text = "Error";
                 }
             }
