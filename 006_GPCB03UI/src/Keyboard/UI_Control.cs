@@ -10,7 +10,7 @@ namespace GPCB03_UI.Keyboard
         private string path = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
                
         /// <summary>
-        /// Null until first use and again after the close button, so Instance then builds a new
+        /// Null until first use and again after the form closes, so Instance then builds a new
         /// form.
         /// </summary>
         private static UI_Control instance = null;
@@ -79,6 +79,7 @@ namespace GPCB03_UI.Keyboard
         protected override void OnClosed(EventArgs e)
         {
             base.OnClosed(e);
+            UI_Control.instance = null;
         }  
     }
 }
