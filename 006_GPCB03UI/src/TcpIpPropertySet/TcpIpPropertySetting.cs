@@ -361,6 +361,7 @@ namespace GPCB03_UI.TcpIpPropertySet
             if (Const.Global.isTcp)
             {
                 string sta_ip;
+                Struct.St_TcpInfo sTcpOld = Const.Global.sTcp[Const.Global.DataGridViewRowIndex];
                 // The branch follows the mode stored in the device dictionary, not the radio
                 // buttons. Stored automatic with automatic checked closes without any request.
                 // Automatic to fixed sends the mode, the changed fields and a save. Fixed to fixed
@@ -387,6 +388,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                     if (success == false)
                     {
                         MessageBox.Show("设置静态IP模式错误！", "警告", MessageBoxButtons.OK);
+                        RestoreRecord(sTcpOld);
                         return;
                     }
 
@@ -394,18 +396,21 @@ namespace GPCB03_UI.TcpIpPropertySet
                     if (UI_setting.checkIP(this.txt_LocalIP.Value) == false)
                     {
                         MessageBox.Show("输入的IP格式不对！", "警告", MessageBoxButtons.OK);
+                        RestoreRecord(sTcpOld);
                         return;
                     }
 
                     if (UI_setting.checkIP(this.txt_Local_Subnet_Mask.Value) == false)
                     {
                         MessageBox.Show("输入的子网掩码格式不对！", "警告", MessageBoxButtons.OK);
+                        RestoreRecord(sTcpOld);
                         return;
                     }
 
                     if (UI_setting.checkIP(this.txt_Local_Default_Gateway.Value) == false)
                     {
                         MessageBox.Show("输入的默认网关格式不对！", "警告", MessageBoxButtons.OK);
+                        RestoreRecord(sTcpOld);
                         return;
                     }
 
@@ -427,6 +432,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                         if (success == false)
                         {
                             MessageBox.Show("设置IP数据错误！", "警告", MessageBoxButtons.OK);
+                            RestoreRecord(sTcpOld);
                             return;
                         }
                         System.Threading.Thread.Sleep(500);
@@ -447,6 +453,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                         if (success == false)
                         {
                             MessageBox.Show("设置子网掩码数据错误！", "警告", MessageBoxButtons.OK);
+                            RestoreRecord(sTcpOld);
                             return;
                         }
                         System.Threading.Thread.Sleep(500);
@@ -467,6 +474,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                         if (success == false)
                         {
                             MessageBox.Show("设置默认网关数据错误！", "警告", MessageBoxButtons.OK);
+                            RestoreRecord(sTcpOld);
                             return;
                         }
                         System.Threading.Thread.Sleep(500);
@@ -482,6 +490,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                         if (success == false)
                         {
                             MessageBox.Show("保存并执行更改错误！", "警告", MessageBoxButtons.OK);
+                            RestoreRecord(sTcpOld);
                             return;
                         }
                         System.Threading.Thread.Sleep(500);
@@ -524,6 +533,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                             if (success == false)
                             {
                                 MessageBox.Show("设置IP数据错误！", "警告", MessageBoxButtons.OK);
+                                RestoreRecord(sTcpOld);
                                 return;
                             }
 
@@ -545,6 +555,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                             if (success == false)
                             {
                                 MessageBox.Show("设置子网掩码数据错误！", "警告", MessageBoxButtons.OK);
+                                RestoreRecord(sTcpOld);
                                 return;
                             }
                             System.Threading.Thread.Sleep(500);
@@ -565,6 +576,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                             if (success == false)
                             {
                                 MessageBox.Show("设置默认网关数据错误！", "警告", MessageBoxButtons.OK);
+                                RestoreRecord(sTcpOld);
                                 return;
                             }
                             System.Threading.Thread.Sleep(500);
@@ -580,6 +592,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                             if (success == false)
                             {
                                 MessageBox.Show("保存并执行更改错误！", "警告", MessageBoxButtons.OK);
+                                RestoreRecord(sTcpOld);
                                 return;
                             }
                             System.Threading.Thread.Sleep(500);
@@ -599,6 +612,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                         if (success == false)
                         {
                             MessageBox.Show("设置动态IP模式错误！", "警告", MessageBoxButtons.OK);
+                            RestoreRecord(sTcpOld);
                             return;
                         }
                         success = DDP_Bos.SaveTcpIpPara();
@@ -606,6 +620,7 @@ namespace GPCB03_UI.TcpIpPropertySet
                         if (success == false)
                         {
                             MessageBox.Show("保存并执行更改错误！", "警告", MessageBoxButtons.OK);
+                            RestoreRecord(sTcpOld);
                             return;
                         }
                     }
@@ -621,6 +636,12 @@ namespace GPCB03_UI.TcpIpPropertySet
             isBtnOkPress = true;
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        private void RestoreRecord(Struct.St_TcpInfo record)
+        {
+            Const.Global.sTcp[Const.Global.DataGridViewRowIndex] = record;
+            Const.Global.DicDeviceIp.AddOrPeplace(Const.Global.DataGridViewRowIndex + 1, record);
         }
 
         private void bt_Cancel_Click(object sender, EventArgs e)
