@@ -155,7 +155,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     // The text is parsed as int before it is narrowed to short. An entry such as
                     // 40000 then reaches the range message instead of the short conversion. The
                     // upper bound 30000 fits in a short.
@@ -195,7 +195,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -227,7 +227,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -259,7 +259,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -294,7 +294,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -320,7 +320,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -346,7 +346,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -372,7 +372,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -398,7 +398,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -423,7 +423,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -449,7 +449,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -475,7 +475,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -501,7 +501,7 @@ namespace GPCB03_UI.UltraThinSet
                 }
                 else
                 {
-                    check = Convert.ToInt32(str);
+                    if (!int.TryParse(str, out check)) check = -1;
                     if (check >= 500 && check <= 30000)
                     {
                         intStr = Convert.ToInt16(str);
@@ -1119,9 +1119,8 @@ namespace GPCB03_UI.UltraThinSet
                 return false;
             }
             //增加保存到txt档的代码
-            _csParaTxtInfo.Clear(row, USER_SOURCE);
-            // Clear has already run for this row before this check. So a false return here still
-            // comes after that call.
+            // Clear runs for this row only after this check passes. So a false return here leaves
+            // the saved data as it was.
             for (int count = 0; count < 13; count++)
             {
                 // An entry is null until its box has been left once with an in-range value, and it
@@ -1132,6 +1131,7 @@ namespace GPCB03_UI.UltraThinSet
                     return false;
                 }
             }
+            _csParaTxtInfo.Clear(row, USER_SOURCE);
             // Each entry is written only when its stored number is in range. An entry that fails
             // is left out of the file without a message, and the method still returns true.
             if (arrDataIntTextBox[4] >= 500 && arrDataIntTextBox[4] <= 30000)
