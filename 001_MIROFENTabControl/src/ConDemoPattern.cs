@@ -313,6 +313,7 @@ namespace MIROFEN.TabControl {
 			// happens in WM_PAINT.
 			base.SetStyle(ControlStyles.DoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
 			this.SuspendLayout();
+			this.ResumeLayout();
 		}
 
 		private IContainer components;
