@@ -21,7 +21,7 @@ namespace MIROFEN.TabControl
             this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             this.SetStyle(ControlStyles.DoubleBuffer, true);
             this.SuspendLayout();
-
+            this.ResumeLayout();
         }
         protected override void WndProc(ref Message m)
         {
