@@ -34,6 +34,7 @@ namespace MIROFEN.TabControl
             this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             this.SetStyle(ControlStyles.DoubleBuffer, true);
             this.SuspendLayout();
+            this.ResumeLayout();
         }
 
         /// <summary>
