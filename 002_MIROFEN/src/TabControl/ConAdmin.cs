@@ -137,6 +137,7 @@ namespace MIROFEN.TabControl
             Syp = new SystemPara();
             Fyp = new FactoryPara();
             Sop = new ServiceOptions();
+            ResumeLayout();
         }
         #endregion
         #region
@@ -905,9 +906,16 @@ namespace MIROFEN.TabControl
             //从txt框中读出ID
             byte[] id = new byte[5];
             string result = "";
+            long snNum;
             if (txt_ID.Text.Length != 14)
             {
                 System.Windows.Forms.MessageBox.Show("The length of SN is wrong！", "Warning", MessageBoxButtons.OK);
+                txt_ID.Focus();
+                txt_ID.SelectAll();
+            }
+            else if (!long.TryParse(txt_ID.Text.Substring(4, 10), System.Globalization.NumberStyles.None, null, out snNum))
+            {
+                System.Windows.Forms.MessageBox.Show("The SN is wrong！", "Warning", MessageBoxButtons.OK);
                 txt_ID.Focus();
                 txt_ID.SelectAll();
             }
