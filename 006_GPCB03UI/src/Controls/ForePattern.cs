@@ -77,7 +77,7 @@ namespace GPCB03_UI.Controls
             }
             sli_range.Tag = tag;
             byte color = Convert.ToByte(sli_range.Tag);
-            byte range = 0xff;
+            byte range = (byte)sli_range.Value;
             hsg.ForeTest(color, range);
         }
 
