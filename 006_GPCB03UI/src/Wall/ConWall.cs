@@ -299,9 +299,7 @@ namespace GPCB03_UI.Wall
                         panel.BackColor = Color.DarkSeaGreen;
                         panel.BorderStyle = BorderStyle.FixedSingle;
                         panel.Location = point;
-                        // The counter gives each panel a distinct Name. _MControl_MouseClick
-                        // compares this Name to tell the clicked panel from the others, and the
-                        // tooltip shows it.
+                        // The counter gives each panel a distinct Name, which the tooltip shows.
                         panel.Name = i.ToString();
                         this.dgv.Controls.Add(panel);
                         panel.Move += new EventHandler(Panel_Move);
@@ -361,9 +359,7 @@ namespace GPCB03_UI.Wall
                 {
                     if (c is Panel)
                     {
-                        // Panels are told apart by Name, so duplicate Names would highlight
-                        // several at once.
-                        if (panel.Name == c.Name)
+                        if (panel == c)
                         {
                             c.BackColor = Color.LightBlue;
                             Global.isMain = false;
