@@ -198,6 +198,9 @@ namespace GPCB03.Tests
             Call(Get<UserController>(UI_Control.Instance, "userController1"), "bt_num4_Click");
             Assert.Equal((byte)RENTEDEX02_Device.Command.CMD_NUM_4, Held(2, 1, 0x60, 0x5A)[4]);
             Assert.NotEqual(8, Held(2, 1, 0x60, 0x5A)[4]);   // not the direction pad's Left
+            DeviceFixture.Select(10, 1);   // a unit past row 9 of a taller wall
+            Call(Get<Up>(main, "up1"), "bt_left_Click");
+            Assert.Equal(8, Held(10, 1, 0x60, 0x5A)[4]);
         }
 
         [Fact]
@@ -221,6 +224,10 @@ namespace GPCB03.Tests
             Call(pattern, "bt_ExitDemo_Click");
             Assert.False(Global.isDemo);
             Soon(0, () => Held(1, 1, 0x27)[4]);
+            Call(pattern, "bt_Red_Click");
+            Call(pattern, "bt_Grid_Click");
+            Assert.Equal(new[] { true, false }, new[] { Global.isDemo, Global.isTest });
+            Soon(0x0B, () => Held(1, 1, 0x1F)[4]);   // test off
         }
 
         [Fact]
