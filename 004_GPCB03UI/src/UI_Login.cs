@@ -146,7 +146,7 @@ namespace GPCB03_UI
         private void UI_Login_MouseDown(object sender, MouseEventArgs e)
         {
             Function.FormMove.ReleaseCapture();
-            Function.FormMove.SendMessage(Handle, 0x0112, 0xF012, 0);
+            Function.FormMove.SendMessage(Handle, Function.FormMove.WM_SYSCOMMAND, Function.FormMove.SC_MOVE + Function.FormMove.HTCAPTION, 0);
         }
         private void timer2_Tick(object sender, EventArgs e)
         {

@@ -46,7 +46,7 @@ namespace GPCB03_UI.Controls
             FormMove.ReleaseCapture();
             // Releasing capture first lets WM_SYSCOMMAND 0xF012 start the system move loop, so
             // dragging the panel moves the borderless window.
-            FormMove.SendMessage(Handle, 0x0112, 0xF012, 0);
+            FormMove.SendMessage(Handle, FormMove.WM_SYSCOMMAND, FormMove.SC_MOVE + FormMove.HTCAPTION, 0);
         }
 
         private void bt_White_Click(object sender, EventArgs e)

@@ -489,7 +489,7 @@ namespace GPCB03_UI.Wall
                     // (0xF012) makes Windows run its own move loop on the panel, and SendMessage
                     // returns only after the user lets go. Panel_Move fires during that loop.
                     // isMove must already be true so that the MouseUp handler snaps the result.
-                    FormMove.SendMessage(tmp.Handle, 0x112, 0xF012, 0);
+                    FormMove.SendMessage(tmp.Handle, FormMove.WM_SYSCOMMAND, FormMove.SC_MOVE + FormMove.HTCAPTION, 0);
                     // 514 is WM_LBUTTONUP. Sending it after the move loop lets the panel raise
                     // MouseUp, which snaps the panel and tells the controller about the move.
                     FormMove.SendMessage(tmp.Handle, 514, 0, 0);

@@ -47,7 +47,7 @@ namespace GPCB03_UI.Keyboard
             // Capture must be released first, or the move this message starts cannot take the
             // mouse and the borderless form won't follow it.
             FormMove.ReleaseCapture();
-            FormMove.SendMessage(Handle, 0x112, 0xf012, 0);
+            FormMove.SendMessage(Handle, FormMove.WM_SYSCOMMAND, FormMove.SC_MOVE + FormMove.HTCAPTION, 0);
         }
 
         private void button1_MouseDown(object sender, MouseEventArgs e)

@@ -798,7 +798,7 @@ namespace GPCB03_UI.TcpSet
 			// Lets the borderless form be dragged. After mouse capture is released, WM_SYSCOMMAND
 			// (274) is sent with 61458, which is SC_MOVE (61456) plus HTCAPTION (2), so Windows
 			// moves the window as if its title bar had been grabbed.
-			FormMove.SendMessage(base.Handle, 274, 61458, 0);
+			FormMove.SendMessage(base.Handle, FormMove.WM_SYSCOMMAND, FormMove.SC_MOVE + FormMove.HTCAPTION, 0);
 		}
 
 		private void btn_display_ip_adr_Click(object sender, EventArgs e)
@@ -1267,7 +1267,7 @@ namespace GPCB03_UI.TcpSet
 			if (hitTestInfo.RowIndex == -1)
 			{
 				FormMove.ReleaseCapture();
-				FormMove.SendMessage(base.Handle, 274, 61458, 0);
+				FormMove.SendMessage(base.Handle, FormMove.WM_SYSCOMMAND, FormMove.SC_MOVE + FormMove.HTCAPTION, 0);
 				return;
 			}
 			Global.DataGridViewRowIndex = hitTestInfo.RowIndex;
@@ -1277,7 +1277,7 @@ namespace GPCB03_UI.TcpSet
 		private void parentPanelMouseDown(object sender, MouseEventArgs e)
 		{
 			FormMove.ReleaseCapture();
-			FormMove.SendMessage(base.Handle, 274, 61458, 0);
+			FormMove.SendMessage(base.Handle, FormMove.WM_SYSCOMMAND, FormMove.SC_MOVE + FormMove.HTCAPTION, 0);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -551,7 +551,7 @@ namespace GPCB03_UI.Wall
                 HideHandles();
 
                 FormMove.ReleaseCapture();
-                FormMove.SendMessage(panel.Handle, 274, 61458, 0);
+                FormMove.SendMessage(panel.Handle, FormMove.WM_SYSCOMMAND, FormMove.SC_MOVE + FormMove.HTCAPTION, 0);
                 FormMove.SendMessage(panel.Handle, 514, 0, 0);
             }
         }
