@@ -411,7 +411,7 @@ namespace GPCB03_Device.ProtocolToDDP
                 for (int i = 0; i < receiveData.Length; i++)
                 {
                     // A frame start is a byte with low nibble 0xA and high nibble at least 0xB,
-                    // such as the 0xAB header; the first such start with 20 bytes after it and a
+                    // such as the 0xBA reply header; the first such start with 20 bytes after it and a
                     // matching check byte is moved to the front of the buffer, in place, so
                     // callers then read from offset 0.
                     if (((receiveData[i] & 0x0F) == 0x0A) && ((receiveData[i] & 0xF0) >= 0xB0))
