@@ -307,41 +307,41 @@ namespace GPCB03_UI.TcpSet
 				for (int i = 0; i < Grid_ShowMeter.Rows.Count; i++)
 				{
 					GPCB03_Comm.Struct.St_TcpInfo st_TcpInfo = default(GPCB03_Comm.Struct.St_TcpInfo);
-					bool value = Convert.ToBoolean(Grid_ShowMeter.Rows[i].Cells["要检"].Value);
-					int value2 = Convert.ToInt32(Grid_ShowMeter.Rows[i].Cells["序号"].Value);
-					object value3 = Grid_ShowMeter.Rows[i].Cells["IP地址"].Value;
-					object value4 = Grid_ShowMeter.Rows[i].Cells["子网掩码"].Value;
-					object value5 = Grid_ShowMeter.Rows[i].Cells["默认网关"].Value;
-					object value6 = Grid_ShowMeter.Rows[i].Cells["MAC地址"].Value;
-					object value7 = Grid_ShowMeter.Rows[i].Cells["UID_X"].Value;
-					object value8 = Grid_ShowMeter.Rows[i].Cells["UID_Y"].Value;
-					object value9 = Grid_ShowMeter.Rows[i].Cells["端口号"].Value;
-					string text = value3?.ToString() ?? "";
-					string text2 = value4?.ToString() ?? "";
-					string text3 = value5?.ToString() ?? "";
-					string text4 = value6?.ToString() ?? "";
+					bool isCheck = Convert.ToBoolean(Grid_ShowMeter.Rows[i].Cells["要检"].Value);
+					int serial = Convert.ToInt32(Grid_ShowMeter.Rows[i].Cells["序号"].Value);
+					object ipCell = Grid_ShowMeter.Rows[i].Cells["IP地址"].Value;
+					object maskCell = Grid_ShowMeter.Rows[i].Cells["子网掩码"].Value;
+					object gatewayCell = Grid_ShowMeter.Rows[i].Cells["默认网关"].Value;
+					object macCell = Grid_ShowMeter.Rows[i].Cells["MAC地址"].Value;
+					object uidXCell = Grid_ShowMeter.Rows[i].Cells["UID_X"].Value;
+					object uidYCell = Grid_ShowMeter.Rows[i].Cells["UID_Y"].Value;
+					object portCell = Grid_ShowMeter.Rows[i].Cells["端口号"].Value;
+					string ip = ipCell?.ToString() ?? "";
+					string subnetMask = maskCell?.ToString() ?? "";
+					string gateway = gatewayCell?.ToString() ?? "";
+					string mac = macCell?.ToString() ?? "";
 					// The UID cells are read but not kept; the unit position comes from
 					// DicDeviceIp below.
-					value7?.ToString();
-					value8?.ToString();
-					string text5 = value9?.ToString() ?? "";
-					st_TcpInfo.isCheck = value;
-					st_TcpInfo.id = value2.ToString();
-					st_TcpInfo.ip = text;
-					st_TcpInfo.subnet_Mask = text2;
-					st_TcpInfo.default_Gateway = text3;
-					st_TcpInfo.mac_Address = text4;
-					st_TcpInfo.port = text5;
+					uidXCell?.ToString();
+					uidYCell?.ToString();
+					string port = portCell?.ToString() ?? "";
+					st_TcpInfo.isCheck = isCheck;
+					st_TcpInfo.id = serial.ToString();
+					st_TcpInfo.ip = ip;
+					st_TcpInfo.subnet_Mask = subnetMask;
+					st_TcpInfo.default_Gateway = gateway;
+					st_TcpInfo.mac_Address = mac;
+					st_TcpInfo.port = port;
 					// The auto-IP flag and unit position are copied from DicDeviceIp, whose keys are
 					// the serials 1 to its count; a serial past the count keeps the default values.
-					if (value2 <= Global.DicDeviceIp.Count)
+					if (serial <= Global.DicDeviceIp.Count)
 					{
-						st_TcpInfo.isAutoAquiredIP = Global.DicDeviceIp[value2].isAutoAquiredIP;
-						st_TcpInfo.unitID_X = Global.DicDeviceIp[value2].unitID_X;
-						st_TcpInfo.unitID_Y = Global.DicDeviceIp[value2].unitID_Y;
+						st_TcpInfo.isAutoAquiredIP = Global.DicDeviceIp[serial].isAutoAquiredIP;
+						st_TcpInfo.unitID_X = Global.DicDeviceIp[serial].unitID_X;
+						st_TcpInfo.unitID_Y = Global.DicDeviceIp[serial].unitID_Y;
 					}
 					Global.sTcp.Add(st_TcpInfo);
-					Global.DicDeviceIp.AddOrPeplace(value2, st_TcpInfo);
+					Global.DicDeviceIp.AddOrPeplace(serial, st_TcpInfo);
 				}
 				Global.tcpInfoGroup.Save(Global.sTcp);
 			}
@@ -522,25 +522,25 @@ namespace GPCB03_UI.TcpSet
 			{
 				int count3 = dicTcp.Count;
 				Grid_ShowMeter.Rows.Clear();
-				for (int num = 0; num < count3; num++)
+				for (int row = 0; row < count3; row++)
 				{
 					Grid_ShowMeter.Rows.Add();
 				}
 				Grid_ShowMeter.CurrentCell = Grid_ShowMeter.Rows[0].Cells[1];
-				for (int num2 = 1; num2 < Grid_ShowMeter.Rows.Count; num2 += 2)
+				for (int oddRow = 1; oddRow < Grid_ShowMeter.Rows.Count; oddRow += 2)
 				{
-					Grid_ShowMeter.Rows[num2].DefaultCellStyle.BackColor = Color.FromArgb(235, 250, 235);
+					Grid_ShowMeter.Rows[oddRow].DefaultCellStyle.BackColor = Color.FromArgb(235, 250, 235);
 				}
-				for (int num3 = 0; num3 < count3; num3++)
+				for (int listedRow = 0; listedRow < count3; listedRow++)
 				{
-					Grid_ShowMeter.Rows[num3].Cells["序号"].Value = dicTcp[num3].id;
-					Grid_ShowMeter.Rows[num3].Cells["IP地址"].Value = dicTcp[num3].ip;
-					Grid_ShowMeter.Rows[num3].Cells["子网掩码"].Value = dicTcp[num3].subnet_Mask;
-					Grid_ShowMeter.Rows[num3].Cells["默认网关"].Value = dicTcp[num3].default_Gateway;
-					Grid_ShowMeter.Rows[num3].Cells["MAC地址"].Value = dicTcp[num3].mac_Address;
-					Grid_ShowMeter.Rows[num3].Cells["UID_X"].Value = dicTcp[num3].unitID_X;
-					Grid_ShowMeter.Rows[num3].Cells["UID_Y"].Value = dicTcp[num3].unitID_Y;
-					Grid_ShowMeter.Rows[num3].Cells["端口号"].Value = dicTcp[num3].port;
+					Grid_ShowMeter.Rows[listedRow].Cells["序号"].Value = dicTcp[listedRow].id;
+					Grid_ShowMeter.Rows[listedRow].Cells["IP地址"].Value = dicTcp[listedRow].ip;
+					Grid_ShowMeter.Rows[listedRow].Cells["子网掩码"].Value = dicTcp[listedRow].subnet_Mask;
+					Grid_ShowMeter.Rows[listedRow].Cells["默认网关"].Value = dicTcp[listedRow].default_Gateway;
+					Grid_ShowMeter.Rows[listedRow].Cells["MAC地址"].Value = dicTcp[listedRow].mac_Address;
+					Grid_ShowMeter.Rows[listedRow].Cells["UID_X"].Value = dicTcp[listedRow].unitID_X;
+					Grid_ShowMeter.Rows[listedRow].Cells["UID_Y"].Value = dicTcp[listedRow].unitID_Y;
+					Grid_ShowMeter.Rows[listedRow].Cells["端口号"].Value = dicTcp[listedRow].port;
 				}
 			}
 		}
@@ -571,38 +571,38 @@ namespace GPCB03_UI.TcpSet
 			for (int i = 0; i < Grid_ShowMeter.Rows.Count; i++)
 			{
 				GPCB03_Comm.Struct.St_TcpInfo st_TcpInfo = default(GPCB03_Comm.Struct.St_TcpInfo);
-				bool value = Convert.ToBoolean(Grid_ShowMeter.Rows[i].Cells["要检"].Value);
-				int value2 = Convert.ToInt32(Grid_ShowMeter.Rows[i].Cells["序号"].Value);
-				object value3 = Grid_ShowMeter.Rows[i].Cells["IP地址"].Value;
-				object value4 = Grid_ShowMeter.Rows[i].Cells["子网掩码"].Value;
-				object value5 = Grid_ShowMeter.Rows[i].Cells["默认网关"].Value;
-				object value6 = Grid_ShowMeter.Rows[i].Cells["MAC地址"].Value;
-				object value7 = Grid_ShowMeter.Rows[i].Cells["UID_X"].Value;
-				object value8 = Grid_ShowMeter.Rows[i].Cells["UID_Y"].Value;
-				object value9 = Grid_ShowMeter.Rows[i].Cells["端口号"].Value;
-				string text = value3?.ToString() ?? "";
-				string text2 = value4?.ToString() ?? "";
-				string text3 = value5?.ToString() ?? "";
-				string text4 = value6?.ToString() ?? "";
-				string text5 = value7?.ToString() ?? "";
-				string text6 = value8?.ToString() ?? "";
-				string text7 = value9?.ToString() ?? "";
-				st_TcpInfo.isCheck = value;
-				st_TcpInfo.id = value2.ToString();
-				st_TcpInfo.ip = text;
-				st_TcpInfo.subnet_Mask = text2;
-				st_TcpInfo.default_Gateway = text3;
-				st_TcpInfo.mac_Address = text4;
-				st_TcpInfo.unitID_X = text5;
-				st_TcpInfo.unitID_Y = text6;
-				st_TcpInfo.port = text7;
+				bool isCheck = Convert.ToBoolean(Grid_ShowMeter.Rows[i].Cells["要检"].Value);
+				int serial = Convert.ToInt32(Grid_ShowMeter.Rows[i].Cells["序号"].Value);
+				object ipCell = Grid_ShowMeter.Rows[i].Cells["IP地址"].Value;
+				object maskCell = Grid_ShowMeter.Rows[i].Cells["子网掩码"].Value;
+				object gatewayCell = Grid_ShowMeter.Rows[i].Cells["默认网关"].Value;
+				object macCell = Grid_ShowMeter.Rows[i].Cells["MAC地址"].Value;
+				object uidXCell = Grid_ShowMeter.Rows[i].Cells["UID_X"].Value;
+				object uidYCell = Grid_ShowMeter.Rows[i].Cells["UID_Y"].Value;
+				object portCell = Grid_ShowMeter.Rows[i].Cells["端口号"].Value;
+				string ip = ipCell?.ToString() ?? "";
+				string subnetMask = maskCell?.ToString() ?? "";
+				string gateway = gatewayCell?.ToString() ?? "";
+				string mac = macCell?.ToString() ?? "";
+				string uidX = uidXCell?.ToString() ?? "";
+				string uidY = uidYCell?.ToString() ?? "";
+				string port = portCell?.ToString() ?? "";
+				st_TcpInfo.isCheck = isCheck;
+				st_TcpInfo.id = serial.ToString();
+				st_TcpInfo.ip = ip;
+				st_TcpInfo.subnet_Mask = subnetMask;
+				st_TcpInfo.default_Gateway = gateway;
+				st_TcpInfo.mac_Address = mac;
+				st_TcpInfo.unitID_X = uidX;
+				st_TcpInfo.unitID_Y = uidY;
+				st_TcpInfo.port = port;
 				// This step only overwrites sTcp and never extends it; rows beyond its length
 				// reach DicDeviceIp only.
 				if (i < Global.sTcp.Count)
 				{
 					Global.sTcp[i] = st_TcpInfo;
 				}
-				Global.DicDeviceIp.AddOrPeplace(value2, st_TcpInfo);
+				Global.DicDeviceIp.AddOrPeplace(serial, st_TcpInfo);
 			}
 		}
 
@@ -708,41 +708,41 @@ namespace GPCB03_UI.TcpSet
 			for (int i = 0; i < Grid_ShowMeter.Rows.Count; i++)
 			{
 				GPCB03_Comm.Struct.St_TcpInfo st_TcpInfo = default(GPCB03_Comm.Struct.St_TcpInfo);
-				bool value = Convert.ToBoolean(Grid_ShowMeter.Rows[i].Cells["要检"].Value);
+				bool isCheck = Convert.ToBoolean(Grid_ShowMeter.Rows[i].Cells["要检"].Value);
 				// The serial goes through Convert.ToInt32, so a null cell becomes 0 and a value
 				// like "07" is stored as "7".
-				object value2 = Convert.ToInt32(Grid_ShowMeter.Rows[i].Cells["序号"].Value);
-				object value3 = Grid_ShowMeter.Rows[i].Cells["IP地址"].Value;
-				object value4 = Grid_ShowMeter.Rows[i].Cells["子网掩码"].Value;
-				object value5 = Grid_ShowMeter.Rows[i].Cells["默认网关"].Value;
-				object value6 = Grid_ShowMeter.Rows[i].Cells["MAC地址"].Value;
-				object value7 = Grid_ShowMeter.Rows[i].Cells["端口号"].Value;
-				object value8 = Grid_ShowMeter.Rows[i].Cells["UID_X"].Value;
-				object value9 = Grid_ShowMeter.Rows[i].Cells["UID_Y"].Value;
-				string text = value2?.ToString() ?? "";
-				string text2 = value3?.ToString() ?? "";
-				string text3 = value4?.ToString() ?? "";
-				string text4 = value5?.ToString() ?? "";
-				string text5 = value6?.ToString() ?? "";
-				string text6 = value7?.ToString() ?? "";
-				string text7 = value8?.ToString() ?? "";
-				string text8 = value9?.ToString() ?? "";
-				st_TcpInfo.isCheck = value;
-				st_TcpInfo.id = text;
-				st_TcpInfo.ip = text2;
-				st_TcpInfo.subnet_Mask = text3;
-				st_TcpInfo.default_Gateway = text4;
-				st_TcpInfo.mac_Address = text5;
-				st_TcpInfo.port = text6;
-				int num = Convert.ToInt32(text);
-				if (num <= Global.DicDeviceIp.Count)
+				object serialCell = Convert.ToInt32(Grid_ShowMeter.Rows[i].Cells["序号"].Value);
+				object ipCell = Grid_ShowMeter.Rows[i].Cells["IP地址"].Value;
+				object maskCell = Grid_ShowMeter.Rows[i].Cells["子网掩码"].Value;
+				object gatewayCell = Grid_ShowMeter.Rows[i].Cells["默认网关"].Value;
+				object macCell = Grid_ShowMeter.Rows[i].Cells["MAC地址"].Value;
+				object portCell = Grid_ShowMeter.Rows[i].Cells["端口号"].Value;
+				object uidXCell = Grid_ShowMeter.Rows[i].Cells["UID_X"].Value;
+				object uidYCell = Grid_ShowMeter.Rows[i].Cells["UID_Y"].Value;
+				string serial = serialCell?.ToString() ?? "";
+				string ip = ipCell?.ToString() ?? "";
+				string subnetMask = maskCell?.ToString() ?? "";
+				string gateway = gatewayCell?.ToString() ?? "";
+				string mac = macCell?.ToString() ?? "";
+				string port = portCell?.ToString() ?? "";
+				string uidX = uidXCell?.ToString() ?? "";
+				string uidY = uidYCell?.ToString() ?? "";
+				st_TcpInfo.isCheck = isCheck;
+				st_TcpInfo.id = serial;
+				st_TcpInfo.ip = ip;
+				st_TcpInfo.subnet_Mask = subnetMask;
+				st_TcpInfo.default_Gateway = gateway;
+				st_TcpInfo.mac_Address = mac;
+				st_TcpInfo.port = port;
+				int id = Convert.ToInt32(serial);
+				if (id <= Global.DicDeviceIp.Count)
 				{
-					st_TcpInfo.isAutoAquiredIP = Global.DicDeviceIp[num].isAutoAquiredIP;
+					st_TcpInfo.isAutoAquiredIP = Global.DicDeviceIp[id].isAutoAquiredIP;
 				}
-				st_TcpInfo.unitID_X = text7;
-				st_TcpInfo.unitID_Y = text8;
+				st_TcpInfo.unitID_X = uidX;
+				st_TcpInfo.unitID_Y = uidY;
 				Global.sTcp.Add(st_TcpInfo);
-				Global.DicDeviceIp.AddOrPeplace(num, st_TcpInfo);
+				Global.DicDeviceIp.AddOrPeplace(id, st_TcpInfo);
 			}
 			Global.tcpInfoGroup.Save(Global.sTcp);
 		}
@@ -833,32 +833,32 @@ namespace GPCB03_UI.TcpSet
 
 		private void searchTest()
 		{
-			string text = GetIP().ToString();
-			string text2 = text.Remove(text.LastIndexOf('.'));
-			string text3 = "";
+			string localIp = GetIP().ToString();
+			string subnet = localIp.Remove(localIp.LastIndexOf('.'));
+			string mac = "";
 			GPCB03_Comm.Struct.St_TcpInfo st_TcpInfo = default(GPCB03_Comm.Struct.St_TcpInfo);
 			Global.DicDeviceIp.Clear<int, GPCB03_Comm.Struct.St_TcpInfo>();
 			Global.sTcp.Clear();
 			for (int i = 2; i <= 255; i++)
 			{
-				byte[] array = new byte[20];
-				Array.Clear(array, 0, array.Length);
-				array[0] = 175;
-				array[4] = 113;
-				array[5] = 5;
-				array[19] = GetCheck(array);
-				string text4 = text2 + "." + i.ToString();
-				if (tb.SendCmdToSearchDev(text4, "5000") && tb.SendCmdToGetRtnSendByteCnt(array, text4, "5000") == array.Length)
+				byte[] searchFrame = new byte[20];
+				Array.Clear(searchFrame, 0, searchFrame.Length);
+				searchFrame[0] = 175;
+				searchFrame[4] = 113;
+				searchFrame[5] = 5;
+				searchFrame[19] = GetCheck(searchFrame);
+				string hostIp = subnet + "." + i.ToString();
+				if (tb.SendCmdToSearchDev(hostIp, "5000") && tb.SendCmdToGetRtnSendByteCnt(searchFrame, hostIp, "5000") == searchFrame.Length)
 				{
 					Global.divCountByNetwork++;
-					int num = Constants.deviceCounts = Constants.deviceCounts + 1;
-					text3 = ma.GetMacAddress(text4);
-					st_TcpInfo.id = num.ToString();
-					st_TcpInfo.ip = text4;
-					st_TcpInfo.mac_Address = text3;
+					int deviceId = Constants.deviceCounts = Constants.deviceCounts + 1;
+					mac = ma.GetMacAddress(hostIp);
+					st_TcpInfo.id = deviceId.ToString();
+					st_TcpInfo.ip = hostIp;
+					st_TcpInfo.mac_Address = mac;
 					st_TcpInfo.port = "5000";
 					Global.sTcp.Add(st_TcpInfo);
-					Global.DicDeviceIp.AddOrPeplace(num, st_TcpInfo);
+					Global.DicDeviceIp.AddOrPeplace(deviceId, st_TcpInfo);
 				}
 			}
 		}
@@ -909,24 +909,24 @@ namespace GPCB03_UI.TcpSet
 
 		public static byte GetCheck(byte[] sourceFram)
 		{
-			int num = 0;
+			int sum = 0;
 			for (int i = 0; i < sourceFram.Length - 1; i++)
 			{
 				// The checksum is the byte sum of every element except the last, kept to 8 bits,
 				// because the last slot receives the result. For the search frame: 175 + 113 + 5 =
 				// 293, and 293 & 0xFF = 37.
-				num = (num + sourceFram[i]) & 0xFF;
+				sum = (sum + sourceFram[i]) & 0xFF;
 			}
-			return Convert.ToByte(num);
+			return Convert.ToByte(sum);
 		}
 
 		public void EnumComputers()
 		{
 			try
 			{
-				string text = GetIP().ToString();
-				string text2 = text.Remove(text.LastIndexOf('.'));
-				string text3 = "";
+				string localIp = GetIP().ToString();
+				string subnet = localIp.Remove(localIp.LastIndexOf('.'));
+				string mac = "";
 				GPCB03_Comm.Struct.St_TcpInfo st_TcpInfo = default(GPCB03_Comm.Struct.St_TcpInfo);
 				Global.DicDeviceIp.Clear<int, GPCB03_Comm.Struct.St_TcpInfo>();
 				Global.sTcp.Clear();
@@ -934,41 +934,41 @@ namespace GPCB03_UI.TcpSet
 				// progressBarSearchDivValue by one before its result is known.
 				for (int i = 2; i <= 254; i++)
 				{
-					byte[] array = new byte[20];
-					Array.Clear(array, 0, array.Length);
+					byte[] searchFrame = new byte[20];
+					Array.Clear(searchFrame, 0, searchFrame.Length);
 					// The search frame is 20 bytes: byte 0 = 175, byte 4 = 113, byte 5 = 5, all
 					// others zero, and byte 19 holds the checksum of bytes 0 to 18. GetCheck must
 					// run after the other bytes are set.
-					array[0] = 175;
-					array[4] = 113;
-					array[5] = 5;
-					array[19] = GetCheck(array);
-					string text4 = text2 + "." + i.ToString();
+					searchFrame[0] = 175;
+					searchFrame[4] = 113;
+					searchFrame[5] = 5;
+					searchFrame[19] = GetCheck(searchFrame);
+					string hostIp = subnet + "." + i.ToString();
 					Global.progressBarSearchDivValue++;
 					progressBarSearchDevice.Value = Global.progressBarSearchDivValue;
-					bool flag = tb.SendCmdToSearchDev(text4, "5000");
+					bool hostAnswers = tb.SendCmdToSearchDev(hostIp, "5000");
 					StatusLabelSearchDevice.Text = "搜索中";
 					statusWarning.Text = "请勿操作！！！";
 					statusWarning.BackColor = Color.Red;
 					StatusLabelSearchDevice.BackColor = Color.Red;
 					statusSearchDevice.Refresh();
 					progressBarSearchDevice.Refresh();
-					if (flag)
+					if (hostAnswers)
 					{
 						// A host counts as a unit only when the search command succeeds and the
 						// send reports all 20 frame bytes written. Found units get consecutive ids
 						// from Constants.deviceCounts, which the search button resets to zero.
-						if (tb.SendCmdToGetRtnSendByteCnt(array, text4, "5000") == array.Length)
+						if (tb.SendCmdToGetRtnSendByteCnt(searchFrame, hostIp, "5000") == searchFrame.Length)
 						{
 							Global.divCountByNetwork++;
-							int num = Constants.deviceCounts = Constants.deviceCounts + 1;
-							text3 = ma.GetMacAddress(text4);
-							st_TcpInfo.id = num.ToString();
-							st_TcpInfo.ip = text4;
-							st_TcpInfo.mac_Address = text3;
+							int deviceId = Constants.deviceCounts = Constants.deviceCounts + 1;
+							mac = ma.GetMacAddress(hostIp);
+							st_TcpInfo.id = deviceId.ToString();
+							st_TcpInfo.ip = hostIp;
+							st_TcpInfo.mac_Address = mac;
 							st_TcpInfo.port = "5000";
 							Global.sTcp.Add(st_TcpInfo);
-							Global.DicDeviceIp.AddOrPeplace(num, st_TcpInfo);
+							Global.DicDeviceIp.AddOrPeplace(deviceId, st_TcpInfo);
 							// The same status rule repeats in every branch. With the bar at 0 and
 							// nothing found it shows ready. At 252, the bar's Maximum, it shows
 							// done, sets shouldStopThread and turns the close button back on. In
@@ -1109,14 +1109,14 @@ namespace GPCB03_UI.TcpSet
 		public static IPAddress GetIP()
 		{
 			NetworkInterface[] allNetworkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
-			int num = allNetworkInterfaces.Length;
-			IPAddress[] array = new IPAddress[3]
+			int interfaceCount = allNetworkInterfaces.Length;
+			IPAddress[] addresses = new IPAddress[3]
 			{
 				IPAddress.Parse("0.0.0.0"),
 				IPAddress.Parse("0.0.0.0"),
 				IPAddress.Parse("0.0.0.0")
 			};
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < interfaceCount; i++)
 			{
 				NetworkInterface networkInterface = allNetworkInterfaces[i];
 				if (networkInterface.Name == "本地连接" || networkInterface.Name == "以太网" || networkInterface.Name == Properties.Settings.Default.SearchAdapter)
@@ -1125,7 +1125,7 @@ namespace GPCB03_UI.TcpSet
 					{
 						if (addressInfo.Address.AddressFamily == AddressFamily.InterNetwork)
 						{
-							array[0] = addressInfo.Address;
+							addresses[0] = addressInfo.Address;
 							break;
 						}
 					}
@@ -1136,7 +1136,7 @@ namespace GPCB03_UI.TcpSet
 					{
 						if (addressInfo2.Address.AddressFamily == AddressFamily.InterNetwork)
 						{
-							array[0] = addressInfo2.Address;
+							addresses[0] = addressInfo2.Address;
 							break;
 						}
 					}
@@ -1147,28 +1147,28 @@ namespace GPCB03_UI.TcpSet
 					ManagementClass managementClass = new ManagementClass("Win32_NetworkAdapterConfiguration");
 					foreach (ManagementObject managementObject in managementClass.GetInstances())
 					{
-						string text = managementObject["ServiceName"] as string;
-						if ((bool)managementObject["IPEnabled"] && !text.ToLower().Contains("vmnetadapter") && !text.ToLower().Contains("ppoe") && !text.ToLower().Contains("bthpan") && !text.ToLower().Contains("tapvpn") && !text.ToLower().Contains("ndisip") && !text.ToLower().Contains("sinforvnic"))
+						string serviceName = managementObject["ServiceName"] as string;
+						if ((bool)managementObject["IPEnabled"] && !serviceName.ToLower().Contains("vmnetadapter") && !serviceName.ToLower().Contains("ppoe") && !serviceName.ToLower().Contains("bthpan") && !serviceName.ToLower().Contains("tapvpn") && !serviceName.ToLower().Contains("ndisip") && !serviceName.ToLower().Contains("sinforvnic"))
 						{
-							string[] array2 = managementObject["IPAddress"] as string[];
-							if (array2 != null)
+							string[] adapterAddresses = managementObject["IPAddress"] as string[];
+							if (adapterAddresses != null)
 							{
-								foreach (string text2 in array2)
+								foreach (string address in adapterAddresses)
 								{
-									if (text2 != "0.0.0.0")
+									if (address != "0.0.0.0")
 									{
-										list.Add(text2);
+										list.Add(address);
 									}
 								}
 							}
-							array[0] = IPAddress.Parse(list[0]);
+							addresses[0] = IPAddress.Parse(list[0]);
 							managementObject.Dispose();
 						}
 					}
 					break;
 				}
 			}
-			return array[0];
+			return addresses[0];
 		}
 
 		private void buttonX1_Click(object sender, EventArgs e)
