@@ -313,17 +313,12 @@ namespace GPCB03_UI.TcpSet
 					object maskCell = Grid_ShowMeter.Rows[i].Cells["子网掩码"].Value;
 					object gatewayCell = Grid_ShowMeter.Rows[i].Cells["默认网关"].Value;
 					object macCell = Grid_ShowMeter.Rows[i].Cells["MAC地址"].Value;
-					object uidXCell = Grid_ShowMeter.Rows[i].Cells["UID_X"].Value;
-					object uidYCell = Grid_ShowMeter.Rows[i].Cells["UID_Y"].Value;
 					object portCell = Grid_ShowMeter.Rows[i].Cells["端口号"].Value;
 					string ip = ipCell?.ToString() ?? "";
 					string subnetMask = maskCell?.ToString() ?? "";
 					string gateway = gatewayCell?.ToString() ?? "";
 					string mac = macCell?.ToString() ?? "";
-					// The UID cells are read but not kept; the unit position comes from
-					// DicDeviceIp below.
-					uidXCell?.ToString();
-					uidYCell?.ToString();
+					// The UID cells are not read; the unit position comes from DicDeviceIp below.
 					string port = portCell?.ToString() ?? "";
 					st_TcpInfo.isCheck = isCheck;
 					st_TcpInfo.id = serial.ToString();
