@@ -44,8 +44,8 @@ namespace GPCB03_Device
         public bool KeyBoard(byte para)
         {
             byte[] sendData = new byte[16];
-            byte flag1 = 0x5A;
-            byte flag2 = 0x5A;
+            byte packStart = 0x5A;
+            byte packEnd = 0x5A;
             byte[] bAdd = GetAdd();
             // Nothing is sent when no unit is selected, and the caller gets false.
             if (bAdd == null)//行号列号，没有选择单块重启和开机
@@ -64,10 +64,10 @@ namespace GPCB03_Device
             }
             // The check byte covers only the 13 command bytes, not either flag byte.
             byte checkCode = GetCS(cmd);
-            sendData[0] = flag1;
+            sendData[0] = packStart;
             Array.Copy(cmd, 0, sendData, 1, 13);
             sendData[14] = checkCode;
-            sendData[15] = flag2;
+            sendData[15] = packEnd;
             byte[] receiveData;
             bool receIsSuccess = SendCmd(sendData,out receiveData);
             return receIsSuccess;

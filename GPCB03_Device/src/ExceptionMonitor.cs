@@ -23,8 +23,8 @@ namespace GPCB03_Device
         {
             byte[] sendData;
             sendData = new byte[16];
-            byte flag1 = 0x5A;
-            byte flag2 = 0xA5;
+            byte packStart = 0x5A;
+            byte packEnd = 0xA5;
             byte[] cmd = new byte[13];
             // Bytes 2 to 12 stay fixed for every unit; only bytes 0 and 1 change, so the check
             // byte must be recomputed inside the loop.
@@ -46,10 +46,10 @@ namespace GPCB03_Device
                         cmd[0] = (byte)(i + 1);
                         cmd[1] = (byte)(j + 1);
                         byte checkCode = GetCS(cmd);
-                        sendData[0] = flag1;
+                        sendData[0] = packStart;
                         Array.Copy(cmd, 0, sendData, 1, 13);
                         sendData[14] = checkCode;
-                        sendData[15] = flag2;
+                        sendData[15] = packEnd;
                         byte[] receiveData;
                         bool receIsSuccess = false;
                         // When the port is closed no frame is sent and the entry is filled with
