@@ -60,22 +60,6 @@ namespace MIROFEN.TabControl
         }
 
         /// <summary>
-        ///  Put a non-negative value into bytes 2 and 3, high byte first.
-        /// </summary>
-        private static void SetValueBytes(byte[] bDataIn, int value)
-        {
-            if (value > 255)
-            {
-                Array.Copy(Calc.HexStringToByte(value), 0, bDataIn, 2, 2);
-            }
-            else
-            {
-                bDataIn[2] = 0x00;
-                bDataIn[3] = Convert.ToByte(value);
-            }
-        }
-
-        /// <summary>
         ///  Add data binding UI.
         /// </summary>
         private void Init()

@@ -98,24 +98,6 @@ namespace MIROFEN.TabControl
             base.WndProc(ref m);
         }
 
-        /// <summary>
-        /// Fills buffer[2..3] with an unsigned value, one payload byte below 0x100 and two bytes
-        /// from Calc.HexStringToByte otherwise, as the slider handlers do.
-        /// </summary>
-        private static void SetUnsignedPayload(byte[] buffer, int value)
-        {
-            if (value < 0x100)
-            {
-                buffer[2] = 0x00;
-                buffer[3] = Convert.ToByte(value);
-            }
-            else
-            {
-                byte[] outbuffer = Calc.HexStringToByte(value);
-                Array.Copy(outbuffer, 0, buffer, 2, 2);
-            }
-        }
-
         #endregion Operation
 
         #region HSG (Hue Saturation Gain)
@@ -176,7 +158,7 @@ namespace MIROFEN.TabControl
             {
                 buffer[2] = 0x00;
                 // Hues 256..511 take both payload bytes, as in the MouseUp handler.
-                SetUnsignedPayload(buffer, value);
+                SetValueBytes(buffer, value);
             }
 
 
@@ -219,7 +201,7 @@ namespace MIROFEN.TabControl
             // The text is parsed as an int and sent as one or two payload bytes, like the slider
             // handler, so the full 0..1023 range is covered. An empty text throws
             // FormatException.
-            SetUnsignedPayload(buffer, int.Parse(this.txt_RS.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_RS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -259,7 +241,7 @@ namespace MIROFEN.TabControl
             buffer[2] = 0x00;
             // This uses the same encoding as the saturation write, covering the full 0..1023
             // range like the MouseUp handler.
-            SetUnsignedPayload(buffer, int.Parse(this.txt_RG.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_RG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -307,7 +289,7 @@ namespace MIROFEN.TabControl
             else
             {
                 buffer[2] = 0x00;
-                SetUnsignedPayload(buffer, value);
+                SetValueBytes(buffer, value);
             }
 
 
@@ -347,7 +329,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x21;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_GS.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_GS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -385,7 +367,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x21;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_GG.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_GG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -433,7 +415,7 @@ namespace MIROFEN.TabControl
             else
             {
                 buffer[2] = 0x00;
-                SetUnsignedPayload(buffer, value);
+                SetValueBytes(buffer, value);
             }
 
 
@@ -473,7 +455,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x22;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_BS.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_BS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -511,7 +493,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x22;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_BG.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_BG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -559,7 +541,7 @@ namespace MIROFEN.TabControl
             else
             {
                 buffer[2] = 0x00;
-                SetUnsignedPayload(buffer, value);
+                SetValueBytes(buffer, value);
             }
 
             this.hsg.HsgHue(false, buffer, ref strParam, 0);
@@ -598,7 +580,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x23;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_CS.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_CS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -636,7 +618,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x23;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_CG.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_CG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -684,7 +666,7 @@ namespace MIROFEN.TabControl
             else
             {
                 buffer[2] = 0x00;
-                SetUnsignedPayload(buffer, value);
+                SetValueBytes(buffer, value);
             }
 
             this.hsg.HsgHue(false, buffer, ref strParam, 0);
@@ -723,7 +705,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x24;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_MS.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_MS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -761,7 +743,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x24;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_MG.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_MG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -809,7 +791,7 @@ namespace MIROFEN.TabControl
             else
             {
                 buffer[2] = 0x00;
-                SetUnsignedPayload(buffer, value);
+                SetValueBytes(buffer, value);
             }
 
             this.hsg.HsgHue(false, buffer, ref strParam, 0);
@@ -848,7 +830,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x25;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_YS.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_YS.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -886,7 +868,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x25;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_YG.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_YG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -937,7 +919,7 @@ namespace MIROFEN.TabControl
             }
             else
             {
-                SetUnsignedPayload(buffer, value);
+                SetValueBytes(buffer, value);
             }
 
 
@@ -979,7 +961,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x26;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_WG.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_WG.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }
@@ -1017,7 +999,7 @@ namespace MIROFEN.TabControl
             buffer[1] = 0x26;
 
             buffer[2] = 0x00;
-            SetUnsignedPayload(buffer, int.Parse(this.txt_WB.Text));
+            SetValueBytes(buffer, int.Parse(this.txt_WB.Text));
 
             this.hsg.HsgDefault(false, buffer, ref strParam, 0);
         }

@@ -73,6 +73,23 @@ namespace MIROFEN.TabControl
             }
         }
 
+        /// <summary>
+        /// Puts a non-negative value into bytes 2 and 3 of an HSG write, high byte first, as the
+        /// slider handlers do: one payload byte below 256, two from Calc.HexStringToByte above.
+        /// </summary>
+        protected static void SetValueBytes(byte[] bDataIn, int value)
+        {
+            if (value > 255)
+            {
+                Array.Copy(BSCB02_Comm.Function.Calc.HexStringToByte(value), 0, bDataIn, 2, 2);
+            }
+            else
+            {
+                bDataIn[2] = 0x00;
+                bDataIn[3] = Convert.ToByte(value);
+            }
+        }
+
 
     }
 }
