@@ -59,9 +59,9 @@ namespace GPCB03_Device
             }
             else
             {
-                // Over TCP the same frame goes to every unit in the selected X/Y range. flag keeps
-                // only the result of the last unit, so an earlier failure can be hidden by a later
-                // success.
+                // Over TCP the same frame goes to every unit in the selected X/Y range. flag is true
+                // only when every unit took it.
+                flag = true;
                 for (int channel = Global.Main_start_X; channel <= Global.Main_end_X; channel++)
                 {
                     for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -73,7 +73,7 @@ namespace GPCB03_Device
                         {
                             // sTcp is addressed from zero while the index from
                             // FindDicDeviceIpIndexByUid starts at one, hence the index - 1.
-                            flag = tb.SendTcp(SendData, Global.sTcp[index - 1]);
+                            flag &= tb.SendTcp(SendData, Global.sTcp[index - 1]);
                         }
                         else
                         {
@@ -142,6 +142,7 @@ namespace GPCB03_Device
             }
             else
             {
+                flag = true;
                 for (int channel = Global.Main_start_X; channel <= Global.Main_end_X; channel++)
                 {
                     for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -149,7 +150,7 @@ namespace GPCB03_Device
                         int index = FindDicDeviceIpIndexByUid(channel, row);
                         if (index != 0)
                         {
-                            flag = tb.SendTcp(SendData, Global.sTcp[index - 1]);
+                            flag &= tb.SendTcp(SendData, Global.sTcp[index - 1]);
                         }
                         else
                         {
@@ -192,6 +193,7 @@ namespace GPCB03_Device
             }
             else
             {
+                flag = true;
                 for (int channel = Global.Main_start_X; channel <= Global.Main_end_X; channel++)
                 {
                     for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -201,7 +203,7 @@ namespace GPCB03_Device
                         {
                             // This overload sends to DicDeviceIp[index], a key starting at one,
                             // while Send(byte[]) uses sTcp[index - 1].
-                            flag = tb.SendTcp(SendData, Global.DicDeviceIp[index]);
+                            flag &= tb.SendTcp(SendData, Global.DicDeviceIp[index]);
                         }
                         else
                         {
@@ -248,6 +250,7 @@ namespace GPCB03_Device
                 // stays as the caller passed it.
                 if (!b)
                 {
+                    flag = true;
                     for (int channel = Global.Main_start_X; channel <= Global.Main_end_X; channel++)
                     {
                         for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -255,7 +258,7 @@ namespace GPCB03_Device
                             int index = FindDicDeviceIpIndexByUid(channel, row);
                             if (index != 0)
                             {
-                                flag = tb.SendTcp(SendData, Global.sTcp[index - 1]);
+                                flag &= tb.SendTcp(SendData, Global.sTcp[index - 1]);
                             }
                             else
                             {
@@ -325,6 +328,7 @@ namespace GPCB03_Device
             {
                 if (!b)
                 {
+                    flag = true;
                     for (int channel = Global.Main_start_X; channel <= Global.Main_end_X; channel++)
                     {
                         for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -332,7 +336,7 @@ namespace GPCB03_Device
                             int index = FindDicDeviceIpIndexByUid(channel, row);
                             if (index != 0)
                             {
-                                flag = tb.SendTcp(SendData,Global.DicDeviceIp[index]);
+                                flag &= tb.SendTcp(SendData,Global.DicDeviceIp[index]);
                             }
                             else
                             {
@@ -409,6 +413,7 @@ namespace GPCB03_Device
             {
                 if (!b)
                 {
+                    flag = true;
                     for (int channel = Global.Main_start_X; channel <= Global.Main_end_X; channel++)
                     {
                         for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -416,7 +421,7 @@ namespace GPCB03_Device
                             int index = FindDicDeviceIpIndexByUid(channel, row);
                             if (index != 0)
                             {
-                                flag = tb.SendTcp(SendData, Global.DicDeviceIp[index]);
+                                flag &= tb.SendTcp(SendData, Global.DicDeviceIp[index]);
                             }
                             else
                             {
@@ -482,6 +487,7 @@ namespace GPCB03_Device
             {
                 if (!b)
                 {
+                    flag = true;
                     for (int channel = Global.Main_start_X; channel <= Global.Main_end_X; channel++)
                     {
                         for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -490,7 +496,7 @@ namespace GPCB03_Device
                             if (index != 0)
                             {
 
-                                flag = tb.SendTcp(SendData, Global.DicDeviceIp[index]);
+                                flag &= tb.SendTcp(SendData, Global.DicDeviceIp[index]);
                             }
                             else
                             {

@@ -93,6 +93,15 @@ namespace GPCB03.Tests
         }
 
         [Fact]
+        public void WriteToARangeFails_WhenAnEarlierUnitCannotBeReached()
+        {
+            units[0].Stop();
+            Global.Main_start_Y = 1;
+            Assert.False(new BasicOptions().Power(true));
+            Assert.NotNull(Accept(1));   // the last unit still gets the frame
+        }
+
+        [Fact]
         public void ReadReturnsTheUnitsCheckedReply()
         {
             string value = "";

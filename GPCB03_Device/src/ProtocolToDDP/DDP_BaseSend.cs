@@ -226,6 +226,7 @@ namespace GPCB03_Device.ProtocolToDDP
                 else
                 {
                     //同时写多台
+                    bResult = true;
                     for (int line = Global.Main_start_X; line <= Global.Main_end_X; line++)
                     {
                         for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -235,7 +236,7 @@ namespace GPCB03_Device.ProtocolToDDP
 
                             if (index != 0)
                             {
-                                bResult = tb.SendCmd(SendData, Global.sTcp[index - 1]);
+                                bResult &= tb.SendCmd(SendData, Global.sTcp[index - 1]);
                             }
                             else
                             {
@@ -318,6 +319,7 @@ namespace GPCB03_Device.ProtocolToDDP
                 else
                 {
                     //同时写多台
+                    bResult = true;
                     for (int line = Global.Main_start_X; line <= Global.Main_end_X; line++)
                     {
                         for (int row = Global.Main_start_Y; row <= Global.Main_end_Y; row++)
@@ -327,7 +329,7 @@ namespace GPCB03_Device.ProtocolToDDP
 
                             if (index != 0)
                             {
-                                bResult = tb.SendCmd(SendData, Global.sTcp[index - 1]);
+                                bResult &= tb.SendCmd(SendData, Global.sTcp[index - 1]);
                             }
                             else
                             {
