@@ -93,6 +93,21 @@ namespace GPCB03.Tests
             Call(wall, "contextMenuStrip1_ItemClicked", null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("添加子窗口")));
             Assert.Equal(panels + 1, dgv.Controls.OfType<Panel>().Count());
             Assert.False(Global.isMain);
+
+            // Dragging its left handle 10 px right in two moves narrows it; the right edge stays put.
+            Panel sub = dgv.Controls.OfType<Panel>().Last();
+            int right = sub.Right;
+            Label left = Get<Label[]>(wall, "_lbl")[7];
+            Call(wall, "_MControl_MouseClick", sub, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+            Call(wall, "handle_MouseDown", left, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            foreach (int x in new[] { 5, 10 })
+                Call(wall, "handle_MouseMove", left, new MouseEventArgs(MouseButtons.Left, 0, x, 0, 0));
+            Assert.Equal(right, sub.Right);
+
+            // A Ctrl-click on the only selected cell leaves none selected; the click then keeps the range.
+            dgv.ClearSelection();
+            Call(wall, "dataGridViewX1_MouseClick", dgv, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal(2, Global.Main_start_X);
         }
 
         [Fact]

@@ -543,19 +543,19 @@ namespace GPCB03_UI.Wall
                         // only up to one cell short of the starting right edge, which stays fixed.
                         l = _startl + e.X < _startl + _startw - P_Hor[1].X ? _startl + e.X : _startl + _startw - P_Hor[1].X;
                         t = _startt + e.Y < _startt + _starth - P_Ver[1].Y ? _startt + e.Y : _startt + _starth - P_Ver[1].Y;
-                        w = _startl + _startw - _MControl.Left;
-                        h = _startt + _starth - _MControl.Top;
+                        w = _startl + _startw - Math.Max(l, 0);
+                        h = _startt + _starth - Math.Max(t, 0);
                         break;
                     //顶部
                     case 1:
                         t = _startt + e.Y < _startt + _starth - P_Ver[1].Y ? _startt + e.Y : _startt + _starth - P_Ver[1].Y;
-                        h = _startt + _starth - _MControl.Top;
+                        h = _startt + _starth - Math.Max(t, 0);
                         break;
                     //右上
                     case 2:
                         w = _startw + e.X > P_Hor[1].X ? _startw + e.X : P_Hor[1].X;
                         t = _startt + e.Y < _startt + _starth - P_Ver[1].Y ? _startt + e.Y : _startt + _starth - P_Ver[1].Y;
-                        h = _startt + _starth - _MControl.Top;
+                        h = _startt + _starth - Math.Max(t, 0);
                         break;
                     //右部
                     case 3:
@@ -573,13 +573,13 @@ namespace GPCB03_UI.Wall
                     //左下
                     case 6:
                         l = _startl + e.X < _startl + _startw - P_Hor[1].X ? _startl + e.X : _startl + _startw - P_Hor[1].X;
-                        w = _startl + _startw - _MControl.Left;
+                        w = _startl + _startw - Math.Max(l, 0);
                         h = _starth + e.Y > P_Ver[1].Y ? _starth + e.Y : P_Ver[1].Y;
                         break;
                     //左部
                     case 7:
                         l = _startl + e.X < _startl + _startw - P_Hor[1].X ? _startl + e.X : _startl + _startw - P_Hor[1].X;
-                        w = _startl + _startw - _MControl.Left;
+                        w = _startl + _startw - Math.Max(l, 0);
                         break;
                 }
                 // Only left and top are held at 0 here; any overrun on the right and bottom is cut

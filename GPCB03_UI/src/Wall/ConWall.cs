@@ -600,17 +600,17 @@ namespace GPCB03_UI.Wall
                         // width of 68 rather than a negative one.
                         newBoxL = _startl + e.X < _startl + _startw - P_Hor[1].X ? _startl + e.X : _startl + _startw - P_Hor[1].X;
                         newBoxT = _startt + e.Y < _startt + _starth - P_Ver[1].Y ? _startt + e.Y : _startt + _starth - P_Ver[1].Y;
-                        newBoxW = _startl + _startw - _MControl.Left;
-                        newBoxH = _startt + _starth - _MControl.Top;
+                        newBoxW = _startl + _startw - Math.Max(newBoxL, 0);
+                        newBoxH = _startt + _starth - Math.Max(newBoxT, 0);
                         break;
                     case 1:
                         newBoxT = _startt + e.Y < _startt + _starth - P_Ver[1].Y ? _startt + e.Y : _startt + _starth - P_Ver[1].Y;
-                        newBoxH = _startt + _starth - _MControl.Top;
+                        newBoxH = _startt + _starth - Math.Max(newBoxT, 0);
                         break;
                     case 2:
                         newBoxW = _startw + e.X > P_Hor[1].X ? _startw + e.X : P_Hor[1].X;
                         newBoxT = _startt + e.Y < _startt + _starth - P_Ver[1].Y ? _startt + e.Y : _startt + _starth - P_Ver[1].Y;
-                        newBoxH = _startt + _starth - _MControl.Top;
+                        newBoxH = _startt + _starth - Math.Max(newBoxT, 0);
                         break;
                     case 3:
                         newBoxW = _startw + e.X > P_Hor[1].X ? _startw + e.X : P_Hor[1].X;
@@ -624,12 +624,12 @@ namespace GPCB03_UI.Wall
                         break;
                     case 6:
                         newBoxL = _startl + e.X < _startl + _startw - P_Hor[1].X ? _startl + e.X : _startl + _startw - P_Hor[1].X;
-                        newBoxW = _startl + _startw - _MControl.Left;
+                        newBoxW = _startl + _startw - Math.Max(newBoxL, 0);
                         newBoxH = _starth + e.Y > P_Ver[1].Y ? _starth + e.Y : P_Ver[1].Y;
                         break;
                     case 7:
                         newBoxL = _startl + e.X < _startl + _startw - P_Hor[1].X ? _startl + e.X : _startl + _startw - P_Hor[1].X;
-                        newBoxW = _startl + _startw - _MControl.Left;
+                        newBoxW = _startl + _startw - Math.Max(newBoxL, 0);
                         break;
                     default:
                         break;
@@ -1185,11 +1185,10 @@ namespace GPCB03_UI.Wall
                 // The keypad and test-pattern frames (0x5A) address the unit by 0-based row/column.
                 Global.starAdd = row - 1; Global.endAdd = col - 1;
             }
-            else
+            else if (dgv.SelectedCells.Count > 1)
             {
                 // Several selected cells give their bounding box: cells (1,2) and (2,3) give start
-                // 1,2 and end 2,3. Min and Max throw on an empty selection, so the handler returns
-                // on one.
+                // 1,2 and end 2,3. With no cell selected the globals are left as they are.
                 int m = 0;
                 textBoxX3.Text = "";
                 textBoxX4.Text = "";
