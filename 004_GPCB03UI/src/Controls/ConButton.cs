@@ -80,8 +80,7 @@ namespace GPCB03_UI.Controls
               ui.RefreshCurrent ( Calc.GetIntegerSomeBit(recordflag , 0));
               ui.RefreshTem ( Calc.GetIntegerSomeBit(recordflag , 1));
               ui.RefreshPreset ( Calc.GetIntegerSomeBit(recordflag , 0));
-              // The stored model flag is the whole recordflag value, not modelflag.
-              Global.modelFlag = recordflag;
+              Global.modelFlag = modelflag;
 
 
                 // The message only appears when the read succeeds, and a failed read gives no
